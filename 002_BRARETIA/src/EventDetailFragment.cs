@@ -1,0 +1,46 @@
+using System;
+using System.Linq;
+using Android.App;
+using Android.Content;
+using Android.Content.PM;
+using Android.Runtime;
+using Android.Text;
+using Android.Views;
+using Android.Widget;
+using Android.Webkit;
+using Android.Graphics;
+using Android.Locations;
+using Android.OS;
+using Android.Util;
+using SymevoXamAndroid.symevo.android.custom;
+using braretia.core;
+using Google.Analytics.Tracking;
+using symevo.android.src.symevo.core;
+using symevo.android.src.symevo.fest;
+using zxing.monoandroid;
+using Android.Support.V4.App;
+using System.Reactive.Linq;
+
+namespace BRARETIA
+{
+	/// <summary>
+	/// Shows one event, either looked up by id or given directly.
+	/// </summary>
+	public class EventDetailFragment : EventFragment
+	{
+		/// <summary>
+		/// First throws if no loaded event has this id, so the events must already be loaded.
+		/// </summary>
+		public EventDetailFragment (String id)
+		{
+			this.@event = BraretiaService.Instance.GetEvents ()
+				.Where (x => x.ID == id)
+				.First ();
+		}
+		
+		public EventDetailFragment (Event ev)
+		{
+			this.@event = ev;
+		}
+	}
+}

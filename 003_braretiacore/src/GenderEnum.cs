@@ -1,0 +1,12 @@
+namespace braretia.core
+{
+  public enum GenderEnum
+  {
+    /// <summary>
+    /// Explicit values fix each member's number.
+    /// </summary>
+    None = 0,
+    Male = 1,
+    Female = 2
+  }
+}
