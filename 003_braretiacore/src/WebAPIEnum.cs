@@ -11,6 +11,9 @@ namespace braretia.core
     Success,
     Fail,    
     WebAPIFailure,
-    NetworkFailure
+    NetworkFailure,
+    ValidationError,
+    Error = Fail,
+    ApiError = WebAPIFailure
   }
 }
