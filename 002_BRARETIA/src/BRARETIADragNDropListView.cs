@@ -35,7 +35,7 @@ namespace BRARETIA
 		public void setDragNDropAdapter (BRARETIAListViewAdapter adapter)
 		{
 			mDragHandler = adapter.getDragHandler ();
-			this.Adapter = adapter;
+			this.Adapter = (IListAdapter)adapter;
 		}
 
 		//swiping right, close operation items

@@ -145,6 +145,10 @@ namespace BRARETIA
 
 		class DirectionsAdapter : BasicListAdapter<DirectionsItem>
 		{
+			public DirectionsAdapter(Context context, System.Collections.Generic.IEnumerable<DirectionsItem> items) : base(context, items, Render)
+			{
+			}
+
 			static void Render(DirectionsItem di, BasicListHolder holder)
 			{
 				holder.TitleView.SetText(di.Title);

@@ -53,6 +53,13 @@ namespace BRARETIA
 			/// Layout used only for the detail row; other rows use the base adapter's layout.
 			/// </summary>
 			static int resource_first = Resource.Layout.EventDetailListItem;
+			public EventAdapter (Activity activity, IEnumerable<Event> items, bool firstRowIsDetail, EventContext eventContext)
+				: base (activity, items, Render)
+			{
+				this.activity = activity;
+				this.firstRowIsDetail = firstRowIsDetail;
+				this.eventContext = eventContext;
+			}
 			public override Android.Views.View GetView (int position, Android.Views.View convertView, ViewGroup parent)
 			{
 				if (!IsDetailRow (position))
@@ -207,7 +214,7 @@ namespace BRARETIA
 				title = "EVENT DETAILS";
 				left = new[]{ myeventbutton };
 			}
-			bar.Render (title, left: left);
+			bar.Render (title, rightButtons: left);
 		}
 
 		void ItemClick (object sender, AdapterView.ItemClickEventArgs args)

@@ -78,9 +78,9 @@ namespace BRARETIA
             // The adapter is kept in a field because ItemClick looks up the tapped row through it
             // by position.
             list.Adapter = adapter = new BasicListAdapter<FunStuffItem>(
-                BaseContext: Activity,
-                Items: Items,
-                OnRender: ((ev,holder) => Render(ev,holder))
+                context: Activity,
+                items: Items,
+                render: ((ev,holder) => Render(ev,holder))
             );
             list.ItemClick += ItemClick;
             return view;

@@ -514,7 +514,7 @@ namespace BRARETIA
 		        var ft = Activity.SupportFragmentManager.BeginTransaction();
 
 		        var newFragment = new StoreSelectionDialogFragment ();
-		        newFragment.SetStyle(DialogFragment.StyleNormal, Resource.Style.StoreStyle);
+		        newFragment.SetStyle(Android.Support.V4.App.DialogFragment.StyleNormal, Resource.Style.StoreStyle);
 		        // The dialog reports back to this fragment through StoreSelectionCallBack.
 		        newFragment.SetTargetFragment(this, 0);
 		        newFragment.Show(ft, "storeselection");

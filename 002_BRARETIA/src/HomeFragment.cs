@@ -30,17 +30,17 @@ namespace BRARETIA
 		{
 			var view = inflater.Inflate(Resource.Layout.HomeFragment, container, false);
 			var items = (new List<SideMenuItem> {
-				new SideMenuItem("Map", Resource.Drawable.side_map, null, typeof(MapFragment),more: false),
-				new SideMenuItem("Stores", Resource.Drawable.side_stores, null, typeof(StoresFragment),more:false),
-				new SideMenuItem("Wishlists", Resource.Drawable.side_wishlist, null, typeof(WishlistFragment),more: true),
-				new SideMenuItem("Events", Resource.Drawable.side_events, null, typeof(EventFragment),more: false, alternate: true),
-				new SideMenuItem("Parking", Resource.Drawable.side_locate_car, null, typeof(ParkingFragment),more: false, alternate: true),
-				new SideMenuItem("My Detail", Resource.Drawable.side_your_details, null, typeof(MyDetailsFragment),more: true),
-				new SideMenuItem("Fun stuff", BraretiaService.Instance.IsXmas ? Resource.Drawable.side_xmas : Resource.Drawable.side_fun_stuff, null, typeof(FunStuffFragment),more: false),
-				new SideMenuItem("Information", Resource.Drawable.side_information, null, typeof(InformationFragment),more:false, alternate: true)});
+				new SideMenuItem("Map", Resource.Drawable.side_map, null, typeof(MapFragment),loginRequired: false),
+				new SideMenuItem("Stores", Resource.Drawable.side_stores, null, typeof(StoresFragment),loginRequired: false),
+				new SideMenuItem("Wishlists", Resource.Drawable.side_wishlist, null, typeof(WishlistFragment),loginRequired: true),
+				new SideMenuItem("Events", Resource.Drawable.side_events, null, typeof(EventFragment),loginRequired: false, networkRequired: true),
+				new SideMenuItem("Parking", Resource.Drawable.side_locate_car, null, typeof(ParkingFragment),loginRequired: false, networkRequired: true),
+				new SideMenuItem("My Detail", Resource.Drawable.side_your_details, null, typeof(MyDetailsFragment),loginRequired: true),
+				new SideMenuItem("Fun stuff", BraretiaService.Instance.IsXmas ? Resource.Drawable.side_xmas : Resource.Drawable.side_fun_stuff, null, typeof(FunStuffFragment),loginRequired: false),
+				new SideMenuItem("Information", Resource.Drawable.side_information, null, typeof(InformationFragment),loginRequired: false, networkRequired: true)});
 
 			var sidemenu = view.FindViewById<GridView>(Resource.Id.sidemenu);
-			sidemenu.Adapter = new SideMenuAdapter(BaseContext: this.Activity, resource: Resource.Layout.SideMenuCell, Items:items);
+			sidemenu.Adapter = new SideMenuAdapter(context: this.Activity, resource: Resource.Layout.SideMenuCell, items:items);
 			sidemenu.ItemClick += ItemClick;
 			var imageview = view.FindViewById<ImageView>(Resource.Id.imageview);
 			imageview.Click += ImageClick;

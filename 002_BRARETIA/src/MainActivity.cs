@@ -149,7 +149,7 @@ namespace BRARETIA {
 				return;
 			}
 
-			var f = SupportFragmentManager.FindFragmentById(Resource.Id.innerfragmentcontainer);
+			var f = SupportFragmentManager.FindFragmentById(Resource.Id.mainFragment);
 			IFragmentWithInternalBackButton fib;
 
 			if (f is IFragmentWithInternalBackButton) {
@@ -167,13 +167,13 @@ namespace BRARETIA {
 		}
 
 		public void WillUnshowCurrentFragment() {
-			var f = SupportFragmentManager.FindFragmentById(Resource.Id.innerfragmentcontainer);
+			var f = SupportFragmentManager.FindFragmentById(Resource.Id.mainFragment);
 			if (f != null)
 				Navigation.WillUnshowFragment(f);
 		}
 
 		public void DidShowFragment(global::Android.Support.V4.App.Fragment fragment) {
-			Navigation.DidShowFragment(fragment, null);
+			Navigation.DidShowFragment((Fragment)fragment, null);
 		}
 
 
@@ -243,6 +243,11 @@ namespace BRARETIA {
 				Resource.Layout.MainSearchGroup
 			};
 			readonly LayoutInflater layoutInflater;
+
+			public SearchAdapter (Context context) : base (context, new SearchItem[0], Render)
+			{
+				layoutInflater = LayoutInflater.From (context);
+			}
 			
 			/// <summary>
 			/// View type 0 uses MainSearchItem and type 1 uses MainSearchGroup, matching the order

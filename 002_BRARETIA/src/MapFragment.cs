@@ -103,8 +103,8 @@ namespace BRARETIA
 		public void RenderTitlebar(MainActivity.ITitleBar bar)
 		{
 			bar.Render(
-				extraViews: new[] {titleBar},
-				titlebarBackground: Android.Graphics.Color.Black
+				middleButtons: new[] {titleBar},
+				backgroundColor: Android.Graphics.Color.Black
 			);
 		}
 		
@@ -151,7 +151,7 @@ namespace BRARETIA
 			
 			frame.RemoveView(mapView);
 
-			mapView = mapAPI.ShowMapWithPathFromLocation(location, null, SymevoMapAPIPathType.PathtypeDefault, mapAPI.DefaultLanguageID, mapAPI.DefaultLanguageID);
+			mapView = mapAPI.ShowMapWithPathFromLocation(location, (ILocation)null, SymevoMapAPIPathType.PathtypeDefault, mapAPI.DefaultLanguageID, mapAPI.DefaultLanguageID);
 			frame.AddView(mapView, 0);
 
 			UpdateMap();

@@ -52,7 +52,7 @@ namespace BRARETIA
                     Context context, List<braretia.core.Offer> offers,
                     bool firstRowIsDetail, OfferContext offerContext) :
                         base(context, offers,
-                            Resource.Layout.list_news_detail, Resource.Layout.list_news, Render)
+                            Render, Resource.Layout.list_news)
             {
               this.firstRowIsDetail = firstRowIsDetail;
               this.offerContext = offerContext;

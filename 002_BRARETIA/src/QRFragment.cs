@@ -40,7 +40,7 @@ namespace BRARETIA
 		/// ZXing can invoke this off the UI thread, so all UI work is posted with RunOnUiThread.
 		/// Only absolute http and https links are offered for opening.
 		/// </summary>
-		void  onQRScan(Result result)
+		void  onQRScan(ZXing.Result result)
 		{
 			Uri url = null;
 

@@ -136,7 +136,7 @@ namespace BRARETIA
 
 		public void RenderTitlebar (MainActivity.ITitleBar bar)
 		{
-			bar.Render (BraretiaService.Instance.ShoppingList [listIndex].Title, addButton);
+			bar.Render (BraretiaService.Instance.ShoppingList [listIndex].Title, new[] { addButton });
 		}
 	}
 }

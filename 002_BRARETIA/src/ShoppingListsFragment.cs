@@ -177,7 +177,7 @@ namespace BRARETIA
 
 		public void RenderTitlebar (MainActivity.ITitleBar bar)
 		{
-			bar.Render ("SHOPPING LISTS", editButton);
+			bar.Render ("SHOPPING LISTS", new[] { editButton });
 		}
 
 		public override void OnResume ()

@@ -30,6 +30,12 @@ namespace BRARETIA
     public class SideMenuActionItem : SideMenuItem
     {
         public Action<SideMenuActionItem> Action { get; private set; }
+
+        public SideMenuActionItem(string caption, int imageResource, Action<SideMenuActionItem> action, bool loginRequired = false)
+            : base(caption, imageResource, loginRequired: loginRequired)
+        {
+            this.Action = action;
+        }
     }
 
     /// <summary>

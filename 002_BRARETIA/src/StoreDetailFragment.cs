@@ -307,6 +307,11 @@ namespace BRARETIA
         {
             private readonly int[] layouts;
 
+            public StoreAdapter(Context context, IEnumerable<StoreItem> items) : base(context, items, Render)
+            {
+                layouts = new[] { Resource.Layout.StoreDetailRow, Resource.Layout.StoreTabRow, Resource.Layout.StoreHoursRow, Resource.Layout.StoreDescriptionRow };
+            }
+
             /// <summary>
             /// There are four view types, matching the 0 to 3 returned by GetItemViewType. The
             /// layouts array is indexed by that value.

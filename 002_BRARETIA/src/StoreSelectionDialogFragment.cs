@@ -153,6 +153,10 @@ namespace BRARETIA
 
 		partial class StoresSelectionAdapter : StoresFragment.StoresAdapter
 		{
+			public StoresSelectionAdapter(Context context, IList<StoresFragment.StoresItem> items) : base(context, items, RenderWithoutAccessoryView)
+			{
+			}
+
 			static void RenderWithoutAccessoryView(StoresFragment.StoresItem si, BasicListHolder holder)
 			{
 				Render(si, holder);

@@ -211,7 +211,7 @@ namespace BRARETIA
 		Android.Views.View[] buttons = new Android.Views.View[]{bottomNameButton, bottomCategoryButton, bottomProductButton};
 
 		RerenderTitleBar = (clicked) => {
-			bar.Render (titles [storesType] (), buttons: buttons);
+			bar.Render (titles [storesType] (), bottomButtons: buttons);
 			foreach (var b in buttons) {
 				b.Enabled   = b != clicked;
 				b.Selected  = b == clicked;
@@ -221,7 +221,7 @@ namespace BRARETIA
 		// The buttons are dropped while the search box has focus, leaving room for the keyboard.
 		HideShowBottomBar = (show) => {
 			bar.Render (titles [storesType] ()
-				, buttons: show ? buttons : null);
+				, bottomButtons: show ? buttons : null);
 		};
 
 		// Redraws with whichever button RenderContent marked selected, or with Name if none is.

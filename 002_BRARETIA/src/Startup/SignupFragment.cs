@@ -117,7 +117,7 @@ namespace BRARETIA.Startup {
 		/// Title bar removal must be requested in OnCreateDialog, before the dialog's content is
 		/// set.
 		/// </summary>
-		class PasswordRulesDialogFragment : DialogFragment {
+		class PasswordRulesDialogFragment : Android.Support.V4.App.DialogFragment {
 			
 			
 			public override View OnCreateView (LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)

@@ -1,0 +1,9 @@
+namespace BRARETIA
+{
+    /// <summary>
+    /// Marks fragments that only a signed-in member may open.
+    /// </summary>
+    public interface IFragmentRequiresLogin
+    {
+    }
+}
