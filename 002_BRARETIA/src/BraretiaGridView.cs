@@ -6,7 +6,6 @@ using Android.Util;
 using Android.Views;
 using Android.Widget;
 using braretia.core;
-using symevo.android.src.symevo.core;
 
 
 namespace BRARETIA {

@@ -12,7 +12,6 @@ using braretia.core;
 using Symevo.Mapp.Api;
 using Symevo.Mapp.Api.Base;
 using Symevo.Mapp.Api.Interfaces;
-using Android.Net.Wifi;
 
 using Android.Support.V4.Content;
 

@@ -7,17 +7,11 @@ using Android.Runtime;
 using Android.Text;
 using Android.Views;
 using Android.Widget;
-using Android.Webkit;
 using Android.Graphics;
-using Android.Locations;
 using Android.OS;
 using Android.Util;
-using SymevoXamAndroid.symevo.android.custom;
 using braretia.core;
 using Google.Analytics.Tracking;
-using symevo.android.src.symevo.core;
-using symevo.android.src.symevo.fest;
-using zxing.monoandroid;
 using Android.Support.V4.App;
 using System.Reactive.Linq;
 

@@ -12,14 +12,11 @@ using Android.Widget;
 using Android.Views;
 using Android.Graphics;
 using Android.Net;
-using Android.Database;
 using Google.Analytics.Tracking;
 
 using Symevo.Mapp.Api.Interfaces;
-using Symevo.Mapp.Api.Model;
 using braretia.core;
 using System.Reactive.Linq;
-using Symevo.Mapp.Api.Implemenations;
 
 namespace BRARETIA
 {

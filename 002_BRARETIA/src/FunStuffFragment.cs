@@ -9,11 +9,8 @@ using Android.Views;
 using Android.Widget;
 
 using Android.Util;
-using Skyscanner;
-using Android.Animation;
 using Android.Graphics;
 using Android.Graphics.Drawables;
-using Android.Media;
 using Android.Provider;
 using Google.Analytics;
 using Google.Analytics.Tracking;

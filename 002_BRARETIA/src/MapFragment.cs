@@ -111,7 +111,7 @@ namespace BRARETIA
 		private void ShowDefaultMap()
 		{
 			// Get the displayable map level L3.
-			var firstDisplayableMapLevel = mapAPI.Levels.ToEnumerable().Where(x => x.HasDisplayableMap).First(x => x.ShortName == "L3");
+			var firstDisplayableMapLevel = mapAPI.Levels.ToEnumerable<ILevel>().Where(x => x.HasDisplayableMap).First(x => x.ShortName == "L3");
 			UpdateLevelIndicator(firstDisplayableMapLevel.ShortName);
 			
 			// Drops any earlier map view before a new one is created; on the first call mapView is

@@ -8,13 +8,10 @@ using Android.Views;
 using Android.App;
 using Android.Widget;
 using Android.Graphics;
-using Android.Media;
 using Android.Provider;
 using Android.Runtime;
-using Android.Gestures;
 using Android.Util;
 using Google.Analytics.Tracking;
-using Com.Symevo.Android;
 
 using Environment = Android.OS.Environment;
 using Color = Android.Graphics.Color;

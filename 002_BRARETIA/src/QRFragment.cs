@@ -5,15 +5,12 @@ using Android.OS;
 using Android.Runtime;
 using Android.Views;
 using Android.Widget;
-using Android.Gestures;
 using Android.Util;
 
 using Android.Graphics;
-using Android.Media;
 
 using ZXing;
 using Google.Analytics.Tracking;
-using Com.Symevo.Android;
 
 namespace BRARETIA
 {

@@ -4,7 +4,6 @@ using Android.Content;
 using Android.OS;
 using Android.Views;
 using Android.Widget;
-using Xamarin.Phone;
 using Google.Analytics.Tracking;
 
 namespace BRARETIA

@@ -7,7 +7,6 @@ using Android.App;
 using Android.Content;
 using Android.Graphics;
 using Android.Text;
-using Android.Text.Style;
 using Android.Util;
 using Android.Views;
 using Android.Views.InputMethods;

@@ -12,8 +12,6 @@ using Symevo.Mapp.Api;
 using Symevo.Mapp.Api.Base;
 using System.Reactive.Linq;
 using Symevo.Mapp.Api.Interfaces;
-using Com.Symevo.Mapp;
-using Symevo.Api.Base;
 using Google.Analytics.Tracking;
 
 namespace BRARETIA

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using Android.Runtime;
-using Java.Interop;
 
 
 using Symevo.Common.ID;

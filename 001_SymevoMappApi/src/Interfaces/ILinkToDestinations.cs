@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Android.Runtime;
-using Java.Interop;
 using Android.Graphics;
-using Android.Accounts;
 using Symevo.Common.ID;
 
 namespace Symevo.Mapp.Api.Interfaces

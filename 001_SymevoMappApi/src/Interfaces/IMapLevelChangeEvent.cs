@@ -1,7 +1,6 @@
 using System;
 
 using Android.Runtime;
-using Java.Interop;
 
 namespace Symevo.Mapp.Api.Interfaces {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='symevo.mapp.api.interfaces']/interface[@name='IMapLevelChangeEvent']"
@@ -19,7 +18,7 @@ namespace Symevo.Mapp.Api.Interfaces {
 		/// </summary>
 		static IntPtr java_class_ref = JNIEnv.FindClass ("symevo/mapp/api/interfaces/IMapLevelChangeEvent");
 
-		public static IMapLevelChangeEvent GetObject (IntPtr handle, Android.Runtime.JniHandleOwnership transfer)
+		public static IMapLevelChangeEvent GetObject (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
 		{
 			return Java.Lang.Object.GetObject<IMapLevelChangeEvent> (handle, transfer);
 		}
@@ -30,9 +29,9 @@ namespace Symevo.Mapp.Api.Interfaces {
 		/// </summary>
 		static IntPtr Validate (IntPtr handle)
 		{
-			if (!Android.Runtime.JNIEnv.IsInstanceOf (handle, java_class_ref))
+			if (!global::Android.Runtime.JNIEnv.IsInstanceOf (handle, java_class_ref))
 				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
-						Android.Runtime.JNIEnv.GetClassNameFromInstance (handle), "symevo.mapp.api.interfaces.IMapLevelChangeEvent"));
+						global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle), "symevo.mapp.api.interfaces.IMapLevelChangeEvent"));
 			return handle;
 		}
 		
@@ -41,21 +40,21 @@ namespace Symevo.Mapp.Api.Interfaces {
 			// The zero check and the reset make a second Dispose call a no-op instead of deleting
 			// the same global reference twice.
 			if (this.class_ref != IntPtr.Zero)
-				Android.Runtime.JNIEnv.DeleteGlobalRef (this.class_ref);
+				global::Android.Runtime.JNIEnv.DeleteGlobalRef (this.class_ref);
 			
 			this.class_ref = IntPtr.Zero;
 			
 			base.Dispose (disposing);
 		}
 
-		public IMapLevelChangeEventInvoker (IntPtr handle, Android.Runtime.JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		public IMapLevelChangeEventInvoker (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
 			// The class reference from GetObjectClass is local and stops being valid once the
 			// current native frame ends. It is promoted to a global reference, and the local one
 			// is deleted straight away so it doesn't occupy the local reference table.
-			IntPtr local_ref = Android.Runtime.JNIEnv.GetObjectClass (((Java.Lang.Object) this).Handle);
-			this.class_ref = Android.Runtime.JNIEnv.NewGlobalRef (local_ref);
-			Android.Runtime.JNIEnv.DeleteLocalRef (local_ref);
+			IntPtr local_ref = global::Android.Runtime.JNIEnv.GetObjectClass (((Java.Lang.Object) this).Handle);
+			this.class_ref = global::Android.Runtime.JNIEnv.NewGlobalRef (local_ref);
+			global::Android.Runtime.JNIEnv.DeleteLocalRef (local_ref);
 		}
 
 		/// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Text;
 
 using Android.Runtime;
-using Java.Interop;
 
 namespace Symevo.Mapp.Api.Interfaces {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='symevo.mapp.api.interfaces']/interface[@name='IMarkerClickCallback']"
@@ -15,23 +14,23 @@ namespace Symevo.Mapp.Api.Interfaces {
 
 		static IntPtr java_class_ref = JNIEnv.FindClass ("symevo/mapp/api/interfaces/IMarkerClickCallback");
 
-		public static IMarkerClickCallback GetObject (IntPtr handle, Android.Runtime.JniHandleOwnership transfer)
+		public static IMarkerClickCallback GetObject (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer)
 		{
 			return Java.Lang.Object.GetObject<IMarkerClickCallback> (handle, transfer);
 		}
 
 		static IntPtr Validate (IntPtr handle)
 		{
-			if (!Android.Runtime.JNIEnv.IsInstanceOf (handle, java_class_ref))
+			if (!global::Android.Runtime.JNIEnv.IsInstanceOf (handle, java_class_ref))
 				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
-						Android.Runtime.JNIEnv.GetClassNameFromInstance (handle), "symevo.mapp.api.interfaces.IMarkerClickCallback"));
+						global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle), "symevo.mapp.api.interfaces.IMarkerClickCallback"));
 			return handle;
 		}
 		
 		protected override void Dispose (bool disposing)
 		{
 			if (this.class_ref != IntPtr.Zero)
-				Android.Runtime.JNIEnv.DeleteGlobalRef (this.class_ref);
+				global::Android.Runtime.JNIEnv.DeleteGlobalRef (this.class_ref);
 			
 			this.class_ref = IntPtr.Zero;
 			
@@ -42,11 +41,11 @@ namespace Symevo.Mapp.Api.Interfaces {
 		/// Validate throws InvalidCastException before the base constructor accepts the handle if
 		/// it does not implement the interface.
 		/// </summary>
-		public IMarkerClickCallbackInvoker (IntPtr handle, Android.Runtime.JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		public IMarkerClickCallbackInvoker (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
-			IntPtr local_ref = Android.Runtime.JNIEnv.GetObjectClass (((Java.Lang.Object) this).Handle);
-			this.class_ref = Android.Runtime.JNIEnv.NewGlobalRef (local_ref);
-			Android.Runtime.JNIEnv.DeleteLocalRef (local_ref);
+			IntPtr local_ref = global::Android.Runtime.JNIEnv.GetObjectClass (((Java.Lang.Object) this).Handle);
+			this.class_ref = global::Android.Runtime.JNIEnv.NewGlobalRef (local_ref);
+			global::Android.Runtime.JNIEnv.DeleteLocalRef (local_ref);
 		}
 
 		protected override IntPtr ThresholdClass {

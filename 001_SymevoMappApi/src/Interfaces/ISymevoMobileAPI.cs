@@ -1,14 +1,12 @@
 using System;
 using Android.Runtime;
-using Java.Interop;
 using Android.Graphics;
-using Android.Accounts;
 using Symevo.Common.ID;
 
 namespace Symevo.Mapp.Api.Interfaces
 {
 	[global::Android.Runtime.RegisterAttribute ("symevo/mapp/api/interfaces/ISymevoMobileAPI", "", "Symevo.Mapp.Api.Interfaces.ISymevoMobileAPIInvoker")]
-	public partial interface ISymevoMobileAPI : global::Symevo.Mapp.Api.Interfaces.ISymevoMapAPI, global::Symevo.Mapp.Api.Interfaces.ISymevoDataAPI, IJavaObject, IDisposable
+	public partial interface ISymevoMobileAPI : global::Symevo.Mapp.Api.ISymevoMapAPI, global::Symevo.Mapp.Api.ISymevoDataAPI, IJavaObject, IDisposable
 	{
 		/// <summary>
 		/// The first string in each Register attribute is the Java method name, the second its JNI
@@ -161,17 +159,17 @@ namespace Symevo.Mapp.Api.Interfaces
 		/// the flat type SymevoMapAPIPathType.
 		/// </summary>
 		[global::Android.Runtime.RegisterAttribute ("showMapWithPath", "(Labuzz/mapp/api/interfaces/IDestinationLocation;Labuzz/mapp/api/interfaces/IDestinationLocation;Labuzz/mapp/api/ISymevoMapAPI$PathType;Labuzz/common/id/IdFor;Labuzz/common/id/IdFor;)Labuzz/android/mapp/ui/view/SymevoUIView;", "GetShowMapWithPath_Labuzz_mapp_api_interfaces_IDestinationLocation_Labuzz_mapp_api_interfaces_IDestinationLocation_Labuzz_mapp_api_ISymevoMapAPI_PathType_Labuzz_common_id_IdFor_Labuzz_common_id_IdFor_Handler:Symevo.Mapp.Api.Interfaces.ISymevoMobileAPIInvoker, symevo.android")]
-		Symevo.Android.Mapp.UI.View.SymevoUIView ShowMapWithPath (Symevo.Mapp.Api.Interfaces.IDestinationLocation p0, Symevo.Mapp.Api.Interfaces.IDestinationLocation p1, Symevo.Mapp.Api.Interfaces.SymevoMapAPIPathType p2, Symevo.Common.ID.IIdFor p3, Symevo.Common.ID.IIdFor p4);
+		Symevo.Android.Mapp.UI.View.SymevoUIView ShowMapWithPath (Symevo.Mapp.Api.Interfaces.IDestinationLocation p0, Symevo.Mapp.Api.Interfaces.IDestinationLocation p1, Symevo.Mapp.Api.SymevoMapAPIPathType p2, Symevo.Common.ID.IIdFor p3, Symevo.Common.ID.IIdFor p4);
 
 		/// <summary>
 		/// Two overloads share this Java name and differ only in their second parameter,
 		/// IDestinationLocation or ILocation. Each has its own handler string.
 		/// </summary>
 		[global::Android.Runtime.RegisterAttribute ("showMapWithPathFromLocation", "(Labuzz/mapp/api/interfaces/ILocation;Labuzz/mapp/api/interfaces/IDestinationLocation;Labuzz/mapp/api/ISymevoMapAPI$PathType;Labuzz/common/id/IdFor;Labuzz/common/id/IdFor;)Labuzz/android/mapp/ui/view/SymevoUIView;", "GetShowMapWithPathFromLocation_Labuzz_mapp_api_interfaces_ILocation_Labuzz_mapp_api_interfaces_IDestinationLocation_Labuzz_mapp_api_ISymevoMapAPI_PathType_Labuzz_common_id_IdFor_Labuzz_common_id_IdFor_Handler:Symevo.Mapp.Api.Interfaces.ISymevoMobileAPIInvoker, symevo.android")]
-		Symevo.Android.Mapp.UI.View.SymevoUIView ShowMapWithPathFromLocation (Symevo.Mapp.Api.Interfaces.ILocation p0, Symevo.Mapp.Api.Interfaces.IDestinationLocation p1, Symevo.Mapp.Api.Interfaces.SymevoMapAPIPathType p2, Symevo.Common.ID.IIdFor p3, Symevo.Common.ID.IIdFor p4);
+		Symevo.Android.Mapp.UI.View.SymevoUIView ShowMapWithPathFromLocation (Symevo.Mapp.Api.Interfaces.ILocation p0, Symevo.Mapp.Api.Interfaces.IDestinationLocation p1, Symevo.Mapp.Api.SymevoMapAPIPathType p2, Symevo.Common.ID.IIdFor p3, Symevo.Common.ID.IIdFor p4);
 
 		[global::Android.Runtime.RegisterAttribute ("showMapWithPathFromLocation", "(Labuzz/mapp/api/interfaces/ILocation;Labuzz/mapp/api/interfaces/ILocation;Labuzz/mapp/api/ISymevoMapAPI$PathType;Labuzz/common/id/IdFor;Labuzz/common/id/IdFor;)Labuzz/android/mapp/ui/view/SymevoUIView;", "GetShowMapWithPathFromLocation_Labuzz_mapp_api_interfaces_ILocation_Labuzz_mapp_api_interfaces_ILocation_Labuzz_mapp_api_ISymevoMapAPI_PathType_Labuzz_common_id_IdFor_Labuzz_common_id_IdFor_Handler:Symevo.Mapp.Api.Interfaces.ISymevoMobileAPIInvoker, symevo.android")]
-		Symevo.Android.Mapp.UI.View.SymevoUIView ShowMapWithPathFromLocation (Symevo.Mapp.Api.Interfaces.ILocation p0, Symevo.Mapp.Api.Interfaces.ILocation p1, Symevo.Mapp.Api.Interfaces.SymevoMapAPIPathType p2, Symevo.Common.ID.IIdFor p3, Symevo.Common.ID.IIdFor p4);
+		Symevo.Android.Mapp.UI.View.SymevoUIView ShowMapWithPathFromLocation (Symevo.Mapp.Api.Interfaces.ILocation p0, Symevo.Mapp.Api.Interfaces.ILocation p1, Symevo.Mapp.Api.SymevoMapAPIPathType p2, Symevo.Common.ID.IIdFor p3, Symevo.Common.ID.IIdFor p4);
 
 		/// <summary>
 		/// This sits alongside the two hardware checks as a separate Java method. The binding does

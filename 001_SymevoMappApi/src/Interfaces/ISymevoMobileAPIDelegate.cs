@@ -1,8 +1,6 @@
 using System;
 using Android.Runtime;
-using Java.Interop;
 using Android.Graphics;
-using Android.Accounts;
 using Symevo.Common.ID;
 
 namespace Symevo.Mapp.Api.Interfaces

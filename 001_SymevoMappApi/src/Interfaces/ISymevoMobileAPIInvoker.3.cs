@@ -1,13 +1,12 @@
 using System;
 using System.Collections.Generic;
 using Android.Runtime;
-using Java.Interop;
 
 namespace Symevo.Mapp.Api.Interfaces {
 
 	internal partial class ISymevoMobileAPIInvoker : global::Java.Lang.Object, global::Symevo.Mapp.Api.Interfaces.ISymevoMobileAPI {
 
-		public double CalculateApproximateDistanceBetween (global::Symevo.Mapp.Api.Interfaces.IDestinationLocation p0, global::Symevo.Mapp.Api.Interfaces.IDestinationLocation p1, global::Symevo.Mapp.Api.Interfaces.SymevoMapAPIPathType p2)
+		public double CalculateApproximateDistanceBetween (global::Symevo.Mapp.Api.Interfaces.IDestinationLocation p0, global::Symevo.Mapp.Api.Interfaces.IDestinationLocation p1, global::Symevo.Mapp.Api.SymevoMapAPIPathType p2)
 		{
 			// The method ID is looked up lazily and cached, because JNI lookups are costly and the
 			// ID stays valid while the class stays loaded; zero means not yet resolved.
@@ -43,7 +42,7 @@ namespace Symevo.Mapp.Api.Interfaces {
 			global::Symevo.Mapp.Api.Interfaces.ISymevoMobileAPI __this = global::Java.Lang.Object.GetObject<global::Symevo.Mapp.Api.Interfaces.ISymevoMobileAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Symevo.Mapp.Api.Interfaces.ILocation p0 = global::Java.Lang.Object.GetObject<global::Symevo.Mapp.Api.Interfaces.ILocation> (native_p0, JniHandleOwnership.DoNotTransfer);
 			global::Symevo.Mapp.Api.Interfaces.ILocation p1 = global::Java.Lang.Object.GetObject<global::Symevo.Mapp.Api.Interfaces.ILocation> (native_p1, JniHandleOwnership.DoNotTransfer);
-			global::Symevo.Mapp.Api.Interfaces.SymevoMapAPIPathType p2 = global::Java.Lang.Object.GetObject<global::Symevo.Mapp.Api.Interfaces.SymevoMapAPIPathType> (native_p2, JniHandleOwnership.DoNotTransfer);
+			global::Symevo.Mapp.Api.SymevoMapAPIPathType p2 = global::Java.Lang.Object.GetObject<global::Symevo.Mapp.Api.SymevoMapAPIPathType> (native_p2, JniHandleOwnership.DoNotTransfer);
 			// The double goes back to Java unchanged; a primitive result needs no reference
 			// handling.
 			double __ret = __this.CalculateApproximateDistanceFromLocation (p0, p1, p2);
@@ -55,7 +54,7 @@ namespace Symevo.Mapp.Api.Interfaces {
 		/// Calls the Java method with plain ILocation points instead of IDestinationLocation
 		/// values; the descriptor must name ILocation or the lookup fails.
 		/// </summary>
-		public double CalculateApproximateDistanceFromLocation (global::Symevo.Mapp.Api.Interfaces.ILocation p0, global::Symevo.Mapp.Api.Interfaces.ILocation p1, global::Symevo.Mapp.Api.Interfaces.SymevoMapAPIPathType p2)
+		public double CalculateApproximateDistanceFromLocation (global::Symevo.Mapp.Api.Interfaces.ILocation p0, global::Symevo.Mapp.Api.Interfaces.ILocation p1, global::Symevo.Mapp.Api.SymevoMapAPIPathType p2)
 		{
 			// Cached like every other method ID in this class; the descriptor must match the Java
 			// declaration exactly, including the nested PathType written with a dollar sign.
@@ -86,7 +85,7 @@ namespace Symevo.Mapp.Api.Interfaces {
 			global::Symevo.Mapp.Api.Interfaces.ISymevoMobileAPI __this = global::Java.Lang.Object.GetObject<global::Symevo.Mapp.Api.Interfaces.ISymevoMobileAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Symevo.Mapp.Api.Interfaces.IDestinationLocation p0 = global::Java.Lang.Object.GetObject<global::Symevo.Mapp.Api.Interfaces.IDestinationLocation> (native_p0, JniHandleOwnership.DoNotTransfer);
 			global::Symevo.Mapp.Api.Interfaces.IDestinationLocation p1 = global::Java.Lang.Object.GetObject<global::Symevo.Mapp.Api.Interfaces.IDestinationLocation> (native_p1, JniHandleOwnership.DoNotTransfer);
-			global::Symevo.Mapp.Api.Interfaces.SymevoMapAPIPathType p2 = global::Java.Lang.Object.GetObject<global::Symevo.Mapp.Api.Interfaces.SymevoMapAPIPathType> (native_p2, JniHandleOwnership.DoNotTransfer);
+			global::Symevo.Mapp.Api.SymevoMapAPIPathType p2 = global::Java.Lang.Object.GetObject<global::Symevo.Mapp.Api.SymevoMapAPIPathType> (native_p2, JniHandleOwnership.DoNotTransfer);
 			double __ret = __this.CalculateApproximateWalkingTimeBetween (p0, p1, p2);
 			return __ret;
 		}
@@ -96,7 +95,7 @@ namespace Symevo.Mapp.Api.Interfaces {
 		/// Returns the walking time as the Java method reports it; this wrapper does no unit
 		/// conversion.
 		/// </summary>
-		public double CalculateApproximateWalkingTimeBetween (global::Symevo.Mapp.Api.Interfaces.IDestinationLocation p0, global::Symevo.Mapp.Api.Interfaces.IDestinationLocation p1, global::Symevo.Mapp.Api.Interfaces.SymevoMapAPIPathType p2)
+		public double CalculateApproximateWalkingTimeBetween (global::Symevo.Mapp.Api.Interfaces.IDestinationLocation p0, global::Symevo.Mapp.Api.Interfaces.IDestinationLocation p1, global::Symevo.Mapp.Api.SymevoMapAPIPathType p2)
 		{
 			if (id_calculateApproximateWalkingTimeBetween_Labuzz_mapp_api_interfaces_IDestinationLocation_Labuzz_mapp_api_interfaces_IDestinationLocation_Labuzz_mapp_api_ISymevoMapAPI_PathType_ == IntPtr.Zero)
 				id_calculateApproximateWalkingTimeBetween_Labuzz_mapp_api_interfaces_IDestinationLocation_Labuzz_mapp_api_interfaces_IDestinationLocation_Labuzz_mapp_api_ISymevoMapAPI_PathType_ = JNIEnv.GetMethodID (class_ref, "calculateApproximateWalkingTimeBetween", "(Labuzz/mapp/api/interfaces/IDestinationLocation;Labuzz/mapp/api/interfaces/IDestinationLocation;Labuzz/mapp/api/ISymevoMapAPI$PathType;)D");
@@ -125,7 +124,7 @@ namespace Symevo.Mapp.Api.Interfaces {
 			global::Symevo.Mapp.Api.Interfaces.ISymevoMobileAPI __this = global::Java.Lang.Object.GetObject<global::Symevo.Mapp.Api.Interfaces.ISymevoMobileAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Symevo.Mapp.Api.Interfaces.ILocation p0 = global::Java.Lang.Object.GetObject<global::Symevo.Mapp.Api.Interfaces.ILocation> (native_p0, JniHandleOwnership.DoNotTransfer);
 			global::Symevo.Mapp.Api.Interfaces.ILocation p1 = global::Java.Lang.Object.GetObject<global::Symevo.Mapp.Api.Interfaces.ILocation> (native_p1, JniHandleOwnership.DoNotTransfer);
-			global::Symevo.Mapp.Api.Interfaces.SymevoMapAPIPathType p2 = global::Java.Lang.Object.GetObject<global::Symevo.Mapp.Api.Interfaces.SymevoMapAPIPathType> (native_p2, JniHandleOwnership.DoNotTransfer);
+			global::Symevo.Mapp.Api.SymevoMapAPIPathType p2 = global::Java.Lang.Object.GetObject<global::Symevo.Mapp.Api.SymevoMapAPIPathType> (native_p2, JniHandleOwnership.DoNotTransfer);
 			double __ret = __this.CalculateApproximateWalkingTimeFromLocation (p0, p1, p2);
 			return __ret;
 		}
@@ -135,7 +134,7 @@ namespace Symevo.Mapp.Api.Interfaces {
 		/// Location-based variant of the walking time call; both points are passed as ILocation
 		/// handles.
 		/// </summary>
-		public double CalculateApproximateWalkingTimeFromLocation (global::Symevo.Mapp.Api.Interfaces.ILocation p0, global::Symevo.Mapp.Api.Interfaces.ILocation p1, global::Symevo.Mapp.Api.Interfaces.SymevoMapAPIPathType p2)
+		public double CalculateApproximateWalkingTimeFromLocation (global::Symevo.Mapp.Api.Interfaces.ILocation p0, global::Symevo.Mapp.Api.Interfaces.ILocation p1, global::Symevo.Mapp.Api.SymevoMapAPIPathType p2)
 		{
 			if (id_calculateApproximateWalkingTimeFromLocation_Labuzz_mapp_api_interfaces_ILocation_Labuzz_mapp_api_interfaces_ILocation_Labuzz_mapp_api_ISymevoMapAPI_PathType_ == IntPtr.Zero)
 				id_calculateApproximateWalkingTimeFromLocation_Labuzz_mapp_api_interfaces_ILocation_Labuzz_mapp_api_interfaces_ILocation_Labuzz_mapp_api_ISymevoMapAPI_PathType_ = JNIEnv.GetMethodID (class_ref, "calculateApproximateWalkingTimeFromLocation", "(Labuzz/mapp/api/interfaces/ILocation;Labuzz/mapp/api/interfaces/ILocation;Labuzz/mapp/api/ISymevoMapAPI$PathType;)D");
@@ -166,7 +165,7 @@ namespace Symevo.Mapp.Api.Interfaces {
 			// local reference and this wrapper must not delete it.
 			global::System.Collections.Generic.ICollection<global::Symevo.Mapp.Api.Interfaces.IDestinationLocation> p0 = global::Android.Runtime.JavaSet<global::Symevo.Mapp.Api.Interfaces.IDestinationLocation>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 			global::Symevo.Mapp.Api.Interfaces.IDestinationLocation p1 = global::Java.Lang.Object.GetObject<global::Symevo.Mapp.Api.Interfaces.IDestinationLocation> (native_p1, JniHandleOwnership.DoNotTransfer);
-			global::Symevo.Mapp.Api.Interfaces.SymevoMapAPIPathType p2 = global::Java.Lang.Object.GetObject<global::Symevo.Mapp.Api.Interfaces.SymevoMapAPIPathType> (native_p2, JniHandleOwnership.DoNotTransfer);
+			global::Symevo.Mapp.Api.SymevoMapAPIPathType p2 = global::Java.Lang.Object.GetObject<global::Symevo.Mapp.Api.SymevoMapAPIPathType> (native_p2, JniHandleOwnership.DoNotTransfer);
 			// The result is handed back as a new local reference; the JNI frame of this callback
 			// releases it when control returns to Java, so it must not be deleted here.
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.FindClosestDestLocationOf (p0, p1, p2));
@@ -178,7 +177,7 @@ namespace Symevo.Mapp.Api.Interfaces {
 		/// Wraps a managed collection as a java.util.Set for the call; the Java method signature
 		/// takes a Set, so duplicate entries may collapse.
 		/// </summary>
-		public global::Symevo.Mapp.Api.Interfaces.IDestinationLocation FindClosestDestLocationOf (global::System.Collections.Generic.ICollection<global::Symevo.Mapp.Api.Interfaces.IDestinationLocation> p0, global::Symevo.Mapp.Api.Interfaces.IDestinationLocation p1, global::Symevo.Mapp.Api.Interfaces.SymevoMapAPIPathType p2)
+		public global::Symevo.Mapp.Api.Interfaces.IDestinationLocation FindClosestDestLocationOf (global::System.Collections.Generic.ICollection<global::Symevo.Mapp.Api.Interfaces.IDestinationLocation> p0, global::Symevo.Mapp.Api.Interfaces.IDestinationLocation p1, global::Symevo.Mapp.Api.SymevoMapAPIPathType p2)
 		{
 			if (id_findClosestDestLocationOf_Ljava_util_Set_Labuzz_mapp_api_interfaces_IDestinationLocation_Labuzz_mapp_api_ISymevoMapAPI_PathType_ == IntPtr.Zero)
 				id_findClosestDestLocationOf_Ljava_util_Set_Labuzz_mapp_api_interfaces_IDestinationLocation_Labuzz_mapp_api_ISymevoMapAPI_PathType_ = JNIEnv.GetMethodID (class_ref, "findClosestDestLocationOf", "(Ljava/util/Set;Labuzz/mapp/api/interfaces/IDestinationLocation;Labuzz/mapp/api/ISymevoMapAPI$PathType;)Labuzz/mapp/api/interfaces/IDestinationLocation;");
@@ -218,7 +217,7 @@ namespace Symevo.Mapp.Api.Interfaces {
 			// caller's JNI frame.
 			global::System.Collections.Generic.ICollection<global::Symevo.Mapp.Api.Interfaces.IDestinationLocation> p0 = global::Android.Runtime.JavaSet<global::Symevo.Mapp.Api.Interfaces.IDestinationLocation>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 			global::Symevo.Mapp.Api.Interfaces.ILocation p1 = global::Java.Lang.Object.GetObject<global::Symevo.Mapp.Api.Interfaces.ILocation> (native_p1, JniHandleOwnership.DoNotTransfer);
-			global::Symevo.Mapp.Api.Interfaces.SymevoMapAPIPathType p2 = global::Java.Lang.Object.GetObject<global::Symevo.Mapp.Api.Interfaces.SymevoMapAPIPathType> (native_p2, JniHandleOwnership.DoNotTransfer);
+			global::Symevo.Mapp.Api.SymevoMapAPIPathType p2 = global::Java.Lang.Object.GetObject<global::Symevo.Mapp.Api.SymevoMapAPIPathType> (native_p2, JniHandleOwnership.DoNotTransfer);
 			// ToLocalJniHandle gives Java a local reference it can return; the callback frame
 			// frees it.
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.FindClosestDestLocationToLocation (p0, p1, p2));
@@ -230,7 +229,7 @@ namespace Symevo.Mapp.Api.Interfaces {
 		/// Finds the closest member of the collection to an ILocation; the collection is marshaled
 		/// to a Java Set for the call.
 		/// </summary>
-		public global::Symevo.Mapp.Api.Interfaces.IDestinationLocation FindClosestDestLocationToLocation (global::System.Collections.Generic.ICollection<global::Symevo.Mapp.Api.Interfaces.IDestinationLocation> p0, global::Symevo.Mapp.Api.Interfaces.ILocation p1, global::Symevo.Mapp.Api.Interfaces.SymevoMapAPIPathType p2)
+		public global::Symevo.Mapp.Api.Interfaces.IDestinationLocation FindClosestDestLocationToLocation (global::System.Collections.Generic.ICollection<global::Symevo.Mapp.Api.Interfaces.IDestinationLocation> p0, global::Symevo.Mapp.Api.Interfaces.ILocation p1, global::Symevo.Mapp.Api.SymevoMapAPIPathType p2)
 		{
 			if (id_findClosestDestLocationToLocation_Ljava_util_Set_Labuzz_mapp_api_interfaces_ILocation_Labuzz_mapp_api_ISymevoMapAPI_PathType_ == IntPtr.Zero)
 				id_findClosestDestLocationToLocation_Ljava_util_Set_Labuzz_mapp_api_interfaces_ILocation_Labuzz_mapp_api_ISymevoMapAPI_PathType_ = JNIEnv.GetMethodID (class_ref, "findClosestDestLocationToLocation", "(Ljava/util/Set;Labuzz/mapp/api/interfaces/ILocation;Labuzz/mapp/api/ISymevoMapAPI$PathType;)Labuzz/mapp/api/interfaces/IDestinationLocation;");
@@ -265,7 +264,7 @@ namespace Symevo.Mapp.Api.Interfaces {
 			global::Symevo.Mapp.Api.Interfaces.ISymevoMobileAPI __this = global::Java.Lang.Object.GetObject<global::Symevo.Mapp.Api.Interfaces.ISymevoMobileAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Symevo.Mapp.Api.Interfaces.IDestination p0 = global::Java.Lang.Object.GetObject<global::Symevo.Mapp.Api.Interfaces.IDestination> (native_p0, JniHandleOwnership.DoNotTransfer);
 			global::Symevo.Mapp.Api.Interfaces.IDestinationLocation p1 = global::Java.Lang.Object.GetObject<global::Symevo.Mapp.Api.Interfaces.IDestinationLocation> (native_p1, JniHandleOwnership.DoNotTransfer);
-			global::Symevo.Mapp.Api.Interfaces.SymevoMapAPIPathType p2 = global::Java.Lang.Object.GetObject<global::Symevo.Mapp.Api.Interfaces.SymevoMapAPIPathType> (native_p2, JniHandleOwnership.DoNotTransfer);
+			global::Symevo.Mapp.Api.SymevoMapAPIPathType p2 = global::Java.Lang.Object.GetObject<global::Symevo.Mapp.Api.SymevoMapAPIPathType> (native_p2, JniHandleOwnership.DoNotTransfer);
 			// The implementation's result is turned into a local reference owned by the JNI frame
 			// of this callback.
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.FindClosestLocationOf (p0, p1, p2));
@@ -276,7 +275,7 @@ namespace Symevo.Mapp.Api.Interfaces {
 		/// <summary>
 		/// Passes a single IDestination instead of a collection, so no temporary Java set is built.
 		/// </summary>
-		public global::Symevo.Mapp.Api.Interfaces.IDestinationLocation FindClosestLocationOf (global::Symevo.Mapp.Api.Interfaces.IDestination p0, global::Symevo.Mapp.Api.Interfaces.IDestinationLocation p1, global::Symevo.Mapp.Api.Interfaces.SymevoMapAPIPathType p2)
+		public global::Symevo.Mapp.Api.Interfaces.IDestinationLocation FindClosestLocationOf (global::Symevo.Mapp.Api.Interfaces.IDestination p0, global::Symevo.Mapp.Api.Interfaces.IDestinationLocation p1, global::Symevo.Mapp.Api.SymevoMapAPIPathType p2)
 		{
 			if (id_findClosestLocationOf_Labuzz_mapp_api_interfaces_IDestination_Labuzz_mapp_api_interfaces_IDestinationLocation_Labuzz_mapp_api_ISymevoMapAPI_PathType_ == IntPtr.Zero)
 				id_findClosestLocationOf_Labuzz_mapp_api_interfaces_IDestination_Labuzz_mapp_api_interfaces_IDestinationLocation_Labuzz_mapp_api_ISymevoMapAPI_PathType_ = JNIEnv.GetMethodID (class_ref, "findClosestLocationOf", "(Labuzz/mapp/api/interfaces/IDestination;Labuzz/mapp/api/interfaces/IDestinationLocation;Labuzz/mapp/api/ISymevoMapAPI$PathType;)Labuzz/mapp/api/interfaces/IDestinationLocation;");
@@ -306,7 +305,7 @@ namespace Symevo.Mapp.Api.Interfaces {
 			global::Symevo.Mapp.Api.Interfaces.ISymevoMobileAPI __this = global::Java.Lang.Object.GetObject<global::Symevo.Mapp.Api.Interfaces.ISymevoMobileAPI> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Symevo.Mapp.Api.Interfaces.IDestination p0 = global::Java.Lang.Object.GetObject<global::Symevo.Mapp.Api.Interfaces.IDestination> (native_p0, JniHandleOwnership.DoNotTransfer);
 			global::Symevo.Mapp.Api.Interfaces.ILocation p1 = global::Java.Lang.Object.GetObject<global::Symevo.Mapp.Api.Interfaces.ILocation> (native_p1, JniHandleOwnership.DoNotTransfer);
-			global::Symevo.Mapp.Api.Interfaces.SymevoMapAPIPathType p2 = global::Java.Lang.Object.GetObject<global::Symevo.Mapp.Api.Interfaces.SymevoMapAPIPathType> (native_p2, JniHandleOwnership.DoNotTransfer);
+			global::Symevo.Mapp.Api.SymevoMapAPIPathType p2 = global::Java.Lang.Object.GetObject<global::Symevo.Mapp.Api.SymevoMapAPIPathType> (native_p2, JniHandleOwnership.DoNotTransfer);
 			// As in the other object-returning callbacks, the returned handle is a local reference
 			// that Java receives and the frame releases.
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.FindClosestLocationToLocation (p0, p1, p2));

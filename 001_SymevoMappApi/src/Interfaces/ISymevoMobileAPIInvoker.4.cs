@@ -47,7 +47,7 @@ namespace Symevo.Mapp.Api.Interfaces {
 			Symevo.Mapp.Api.SymevoMapAPIPathType p2 = Java.Lang.Object.GetObject<Symevo.Mapp.Api.SymevoMapAPIPathType> (native_p2, JniHandleOwnership.DoNotTransfer);
 			// The peer is cast to ISymevoMapAPI, the interface that declares this method, and
 			// the call is dispatched through it.
-			bool __ret = ((Symevo.Mapp.Api.Interfaces.ISymevoMapAPI) __this).IsValidKioskDisplayablePath (p0, p1, p2);
+			bool __ret = ((Symevo.Mapp.Api.ISymevoMapAPI) __this).IsValidKioskDisplayablePath (p0, p1, p2);
 			return __ret;
 		}
 
@@ -90,7 +90,7 @@ namespace Symevo.Mapp.Api.Interfaces {
 			// The managed result is converted to a new local Java Set reference and returned to
 			// the Java caller. The JVM frees that local reference when the native frame returns,
 			// so it is not deleted here.
-			IntPtr __ret = JavaSet<Symevo.Mapp.Api.Interfaces.IDestinationLocation>.ToLocalJniHandle (((Symevo.Mapp.Api.Interfaces.ISymevoMapAPI) __this).NormaliseToKioskDisplayablePathsFromStart (p0, p1, p2));
+			IntPtr __ret = JavaSet<Symevo.Mapp.Api.Interfaces.IDestinationLocation>.ToLocalJniHandle (((Symevo.Mapp.Api.ISymevoMapAPI) __this).NormaliseToKioskDisplayablePathsFromStart (p0, p1, p2));
 			return __ret;
 		}
 
@@ -141,7 +141,7 @@ namespace Symevo.Mapp.Api.Interfaces {
 			// The result is returned as a new local java.util.List reference to match the
 			// "Ljava/util/List;" return type. The ordering produced by the managed implementation
 			// is preserved.
-			IntPtr __ret = global::Android.Runtime.JavaList<Symevo.Mapp.Api.Interfaces.IDestination>.ToLocalJniHandle (((Symevo.Mapp.Api.Interfaces.ISymevoMapAPI) __this).OrderDestinationsByDistance (p0, p1, p2));
+			IntPtr __ret = global::Android.Runtime.JavaList<Symevo.Mapp.Api.Interfaces.IDestination>.ToLocalJniHandle (((Symevo.Mapp.Api.ISymevoMapAPI) __this).OrderDestinationsByDistance (p0, p1, p2));
 			return __ret;
 		}
 
@@ -186,7 +186,7 @@ namespace Symevo.Mapp.Api.Interfaces {
 			Symevo.Mapp.Api.SymevoMapAPIPathType p2 = Java.Lang.Object.GetObject<Symevo.Mapp.Api.SymevoMapAPIPathType> (native_p2, JniHandleOwnership.DoNotTransfer);
 			// This follows the same return path as n_OrderDestinationsByDistance: a new local List
 			// reference that the JVM releases when the call returns.
-			IntPtr __ret = global::Android.Runtime.JavaList<Symevo.Mapp.Api.Interfaces.IDestination>.ToLocalJniHandle (((Symevo.Mapp.Api.Interfaces.ISymevoMapAPI) __this).OrderDestinationsByDistanceFromLocation (p0, p1, p2));
+			IntPtr __ret = global::Android.Runtime.JavaList<Symevo.Mapp.Api.Interfaces.IDestination>.ToLocalJniHandle (((Symevo.Mapp.Api.ISymevoMapAPI) __this).OrderDestinationsByDistanceFromLocation (p0, p1, p2));
 			return __ret;
 		}
 
@@ -227,7 +227,7 @@ namespace Symevo.Mapp.Api.Interfaces {
 			Symevo.Mapp.Api.Interfaces.IDestinationLocation p1 = Java.Lang.Object.GetObject<Symevo.Mapp.Api.Interfaces.IDestinationLocation> (native_p1, JniHandleOwnership.DoNotTransfer);
 			Symevo.Mapp.Api.SymevoMapAPIPathType p2 = Java.Lang.Object.GetObject<Symevo.Mapp.Api.SymevoMapAPIPathType> (native_p2, JniHandleOwnership.DoNotTransfer);
 			// The call is dispatched through ISymevoMapAPI, where pathExistsFrom is declared.
-			bool __ret = ((Symevo.Mapp.Api.Interfaces.ISymevoMapAPI) __this).PathExistsFrom (p0, p1, p2);
+			bool __ret = ((Symevo.Mapp.Api.ISymevoMapAPI) __this).PathExistsFrom (p0, p1, p2);
 			return __ret;
 		}
 
@@ -261,7 +261,7 @@ namespace Symevo.Mapp.Api.Interfaces {
 			Symevo.Mapp.Api.Interfaces.ILocation p0 = Java.Lang.Object.GetObject<Symevo.Mapp.Api.Interfaces.ILocation> (native_p0, JniHandleOwnership.DoNotTransfer);
 			Symevo.Mapp.Api.Interfaces.ILocation p1 = Java.Lang.Object.GetObject<Symevo.Mapp.Api.Interfaces.ILocation> (native_p1, JniHandleOwnership.DoNotTransfer);
 			Symevo.Mapp.Api.SymevoMapAPIPathType p2 = Java.Lang.Object.GetObject<Symevo.Mapp.Api.SymevoMapAPIPathType> (native_p2, JniHandleOwnership.DoNotTransfer);
-			bool __ret = ((Symevo.Mapp.Api.Interfaces.ISymevoMapAPI) __this).PathExistsFromLocation (p0, p1, p2);
+			bool __ret = ((Symevo.Mapp.Api.ISymevoMapAPI) __this).PathExistsFromLocation (p0, p1, p2);
 			return __ret;
 		}
 
@@ -299,7 +299,7 @@ namespace Symevo.Mapp.Api.Interfaces {
 			Symevo.Mapp.Api.SymevoMapAPIPathType p1 = Java.Lang.Object.GetObject<Symevo.Mapp.Api.SymevoMapAPIPathType> (native_p1, JniHandleOwnership.DoNotTransfer);
 			// PathType is a Java object rather than a C# enum, so it goes back as a local object
 			// reference. Java receives null if the implementation returns null.
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (((Symevo.Mapp.Api.Interfaces.ISymevoMapAPI) __this).RecommendedPathType (p0, p1));
+			IntPtr __ret = JNIEnv.ToLocalJniHandle (((Symevo.Mapp.Api.ISymevoMapAPI) __this).RecommendedPathType (p0, p1));
 			return __ret;
 		}
 

@@ -5,7 +5,6 @@ using Java.Lang;
 
 using Symevo.Common.ID;
 using Symevo.Mapp.Api.Base;
-using Symevo.Navigation.Api.Interfaces;
 
 namespace Symevo.Mapp.Api.Interfaces
 {

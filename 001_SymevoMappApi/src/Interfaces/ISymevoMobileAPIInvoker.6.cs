@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Android.Runtime;
 
-using Java.Interop;
 using Java.Lang;
 
 using Symevo.Common.ID;

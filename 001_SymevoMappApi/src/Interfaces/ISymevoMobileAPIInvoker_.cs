@@ -1,7 +1,6 @@
 using System;
 using Android.Runtime;
 using Java.Lang;
-using Java.Interop;
 using Symevo.Common.ID;
 
 namespace Symevo.Mapp.Api.Interfaces {

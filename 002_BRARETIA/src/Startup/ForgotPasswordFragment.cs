@@ -7,7 +7,6 @@ using Android.Widget;
 using Android.OS;
 using Android.Support.V4.App;
 using Google.Analytics.Tracking;
-using symevo.android.src.symevo.core;
 using braretia.core;
 
 namespace BRARETIA.Startup {

@@ -11,10 +11,8 @@ using Android.OS;
 using Android.Support.V4.App;
 using Android.Text;
 using Android.Util;
-using Android.Webkit;
 using Android.Graphics;
 using Google.Analytics.Tracking;
-using symevo.android.src.symevo.core;
 using braretia.core;
 
 namespace BRARETIA.Startup {

@@ -7,7 +7,6 @@ using Android.OS;
 using Android.Content.PM;
 using Google.Analytics.Tracking;
 using BRARETIA.Startup;
-using symevo.android.src.symevo.core;
 using braretia.core;
 
 namespace BRARETIA.Startup {

@@ -10,9 +10,7 @@ using Android.Support.V4.App;
 using Google.Analytics.Tracking;
 using Android.Text;
 using Android.Util;
-using Android.Webkit;
 using Android.Graphics;
-using symevo.android.src.symevo.core;
 using braretia.core;
 
 namespace BRARETIA.Startup {
