@@ -32,5 +32,49 @@ namespace BRARETIA.Tests
         Assert.Contains("[MainActivity]", home);
       }
     }
+
+    [Fact]
+    public void StartScreenAlerts()
+    {
+      using (var app = new AppSession())
+      {
+        var empty = app.Run("tap loginButton", "type username jane@example.com", "tap loginButton");
+        Assert.Contains("Please enter your Password.", empty);
+        var wrong = app.Run("dialog positive", "type password Password2", "tap loginButton");
+        Assert.Contains("Sign in failed.", wrong);
+        var sent = app.Run("dialog positive", "tap forgotPasswordButton", "type username jane@example.com", "tap sendButton");
+        Assert.Contains("Email sent.", sent);
+        var taken = app.Run("dialog positive", "back", "tap signupButton", "type firstname Jane", "type lastname Citizen",
+          "type email jane@example.com", "type password Password1", "type confirmpassword Password1", "tap signupButton");
+        Assert.Contains("Email already registered.", taken);
+      }
+    }
+
+    [Fact]
+    public void TermsAfterSignInCancelledThenAccepted()
+    {
+      using (var app = new AppSession())
+      {
+        var terms = app.Run("tap loginButton", "type username tom@example.com", "type password Password1", "tap loginButton");
+        Assert.Contains("acceptButton", terms);
+        var guest = app.Run("tap cancelButton", "tap main_actionbar_right");
+        Assert.Contains("[dialog LoginRequiredDialogFragment]", guest);
+        app.Run("tap btnLoginRequiredLogin", "type username tom@example.com", "type password Password1", "tap loginButton");
+        var member = app.Run("tap acceptButton", "tap main_actionbar_right");
+        Assert.Contains("\"Tom Newman\"", member);
+      }
+    }
+
+    [Fact]
+    public void StoredLoginUntilSignOut()
+    {
+      using (var app = new AppSession())
+      {
+        app.SignIn();
+        Assert.Contains("[MainActivity]", app.Restart());
+        Assert.Contains("Signed out.", app.Run("tap main_actionbar_right", "item right_menu 7"));
+        Assert.Contains("[StartActivity]", app.Restart());
+      }
+    }
   }
 }
