@@ -56,6 +56,9 @@ namespace BRARETIA
 				new NavigationNode(typeof(StoresFragment), new List<NavigationNode>() {
 					new NavigationNode(typeof(StoreDetailFragment))
 				}),
+				new NavigationNode(typeof(MyStoresFragment), new List<NavigationNode>() {
+					new NavigationNode(typeof(StoreDetailFragment))
+				}),
 				new NavigationNode(typeof(EventDetailFragment)),
 				new NavigationNode(typeof(EventFragment), new List<NavigationNode>() {
 					new NavigationNode(typeof(EventDetailFragment))
