@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
+using System.Runtime.InteropServices;
 using Android.Content.Res;
 using Android.Runtime;
 using Img = System.Drawing.Bitmap;
@@ -145,11 +146,8 @@ namespace Android.Graphics
 		{
 			using (var g = System.Drawing.Graphics.FromImage(this.bitmap.image)) {
 				var filter = paint == null ? null : paint.filter as ColorMatrixColorFilter;
-				var attributes = new ImageAttributes();
-				if (filter != null)
-					attributes.SetColorMatrix(filter.matrix.ToDrawing());
-				var img = bitmap.image;
-				g.DrawImage(img, new System.Drawing.Rectangle((int) left, (int) top, img.Width, img.Height), 0, 0, img.Width, img.Height, System.Drawing.GraphicsUnit.Pixel, attributes);
+				var img = filter == null ? bitmap.image : filter.matrix.Apply(bitmap.image);
+				g.DrawImage(img, new System.Drawing.Rectangle((int) left, (int) top, img.Width, img.Height), 0, 0, img.Width, img.Height, System.Drawing.GraphicsUnit.Pixel);
 			}
 		}
 
@@ -208,17 +206,26 @@ namespace Android.Graphics
 			this.src = src;
 		}
 
-		/// <summary>Android's 4×5 matrix (offsets in 0–255) as System.Drawing's 5×5 one (offsets in 0–1).</summary>
-		internal System.Drawing.Imaging.ColorMatrix ToDrawing()
+		/// <summary>The image through Android's 4×5 matrix (offsets in 0–255), each channel clamped to
+		/// 0–255 as Android does (libgdiplus's own colour matrix wraps values below 0).</summary>
+		internal Img Apply(Img img)
 		{
-			var m = new float[5][];
-			for (int j = 0; j < 5; j++) {
-				m[j] = new float[5];
+			var rect = new System.Drawing.Rectangle(0, 0, img.Width, img.Height);
+			var result = img.Clone(rect, PixelFormat.Format32bppArgb);
+			var data = result.LockBits(rect, ImageLockMode.ReadWrite, PixelFormat.Format32bppArgb);
+			var px = new byte[data.Stride * img.Height];
+			Marshal.Copy(data.Scan0, px, 0, px.Length);
+			int[] at = { 2, 1, 0, 3 }; // R, G, B, A in memory order B, G, R, A
+			var c = new float[4];
+			for (int p = 0; p < px.Length; p += 4) {
 				for (int i = 0; i < 4; i++)
-					m[j][i] = j < 4 ? src[i * 5 + j] : src[i * 5 + 4] / 255f;
+					c[i] = px[p + at[i]];
+				for (int i = 0; i < 4; i++)
+					px[p + at[i]] = (byte) Math.Max(0, Math.Min(255, src[i * 5] * c[0] + src[i * 5 + 1] * c[1] + src[i * 5 + 2] * c[2] + src[i * 5 + 3] * c[3] + src[i * 5 + 4]));
 			}
-			m[4][4] = 1;
-			return new System.Drawing.Imaging.ColorMatrix(m);
+			Marshal.Copy(px, 0, data.Scan0, px.Length);
+			result.UnlockBits(data);
+			return result;
 		}
 	}
 
