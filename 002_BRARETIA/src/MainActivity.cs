@@ -369,6 +369,7 @@ namespace BRARETIA {
 				new SideMenuItem ("Parking", Resource.Drawable.ic_menu_parking, null, typeof(ParkingFragment), false, false),
 				new SideMenuItem ("Fun stuff", Resource.Drawable.ic_menu_funstuff, null, typeof(FunStuffFragment), false, false),
 				new SideMenuItem ("Information", Resource.Drawable.ic_menu_information, null, typeof(InformationFragment), false, true),
+				new SideMenuItem ("Offers", Resource.Drawable.NavigationOffers, null, typeof(OfferFragment), false, true),
 				new SideMenuImageItem (Resource.Drawable.aldarix_shopping_logo),
 				new SideMenuActionItem ("Facebook", Resource.Drawable.ic_menu_facebook, SideMenuAction),
 				new SideMenuActionItem ("Twitter", Resource.Drawable.ic_menu_twitter, SideMenuAction),

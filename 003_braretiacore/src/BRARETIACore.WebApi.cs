@@ -133,7 +133,7 @@ namespace braretia.core
     List<Offer> offers;
 
     /// <summary>
-    /// Loaded once and then handed out as the same objects; images follow in the background.
+    /// Loaded once and then handed out as the same objects; their images are local files by then.
     /// </summary>
     List<Event> LoadEvents()
     {
@@ -144,7 +144,7 @@ namespace braretia.core
           var list = Get("events").ToList(x => new Event(x));
           var mine = ReadIds("myevents");
           list.ForEach(x => x.IsMyEvent = mine.Contains(x.ID));
-          Task.Run(() => DownloadImages(list));
+          DownloadImages(list);
           events = list;
         }
         return events;
@@ -179,7 +179,7 @@ namespace braretia.core
           if (offers == null)
           {
             var list = Get("offers").ToList(x => new Offer(x));
-            Task.Run(() => DownloadImages(list));
+            DownloadImages(list);
             offers = list;
           }
           return offers;
