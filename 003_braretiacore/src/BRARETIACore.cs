@@ -25,6 +25,7 @@ namespace braretia.core
     public static BRARETIAConfig Configuration { get; set; } = new BRARETIAConfig
     {
       WebAPIUrl = Environment.GetEnvironmentVariable("BRARETIA_WEBAPI_URL") ?? "http://localhost:8085/api/",
+      ParkingRegisterURL = "http://www.example.com/planparkshop",
     };
 
     public static bool IsValidEmail(string email)
