@@ -28,13 +28,21 @@ namespace BRARETIA.Tests
       if (Directory.Exists(home))
         Directory.Delete(home, true);
 
+      StartServer(Server);
+      Start();
+    }
+
+    /// <summary>
+    /// Starts the Web API stand-in on a free port and points the core at it.
+    /// </summary>
+    public static void StartServer(WebApiServer server)
+    {
       var probe = new TcpListener(IPAddress.Loopback, 0);
       probe.Start();
       var port = ((IPEndPoint)probe.LocalEndpoint).Port;
       probe.Stop();
-      Server.Start(port);
+      server.Start(port);
       BRARETIACore.Configuration.WebAPIUrl = "http://localhost:" + port + "/api/";
-      Start();
     }
 
     void Start()

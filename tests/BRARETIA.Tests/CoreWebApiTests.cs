@@ -2,8 +2,6 @@ using System;
 using System.Collections.Concurrent;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Reactive.Linq;
 using System.Threading;
 using System.Threading.Tasks;
@@ -77,12 +75,7 @@ namespace BRARETIA.Tests
 
     public CoreWebApiTests()
     {
-      var probe = new TcpListener(IPAddress.Loopback, 0);
-      probe.Start();
-      var port = ((IPEndPoint)probe.LocalEndpoint).Port;
-      probe.Stop();
-      server.Start(port);
-      BRARETIACore.Configuration.WebAPIUrl = "http://localhost:" + port + "/api/";
+      AppSession.StartServer(server);
     }
 
     public void Dispose()
