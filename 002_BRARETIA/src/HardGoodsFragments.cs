@@ -232,21 +232,20 @@ namespace BRARETIA
                     pd.SetCancelable(false);
                     pd.Show();
 
-                    // Unlike the list screen, these callbacks touch views and Activity without
-                    // RunOnUiThread. They rely on the service replying on the UI thread.
+                    // The service replies off the UI thread, so the callbacks marshal back.
                     BraretiaService.Instance.RemoveWishListItem(wishlist, item).Subscribe(
-                        success =>
+                        success => RunOnUiThread(() =>
                         {
                             pd.Dismiss();
                             // Going back after a delete leaves this screen, which would otherwise
                             // show an item that no longer exists.
                             Activity.OnBackPressed();
 
-                        }, ex =>
+                        }), ex => RunOnUiThread(() =>
                         {
                             pd.Dismiss();
                             Activity.ShowAlert(ex);
-                        }
+                        })
                     );
                 }, null, item.Title);
             };
@@ -749,7 +748,7 @@ namespace BRARETIA
                                                             {
                                                                 // On failure the alert closes the screen, since
                                                                 // there is nothing to show.
-                                                                Activity.ShowAlert(ex, () => Activity.OnBackPressed());
+                                                                RunOnUiThread(() => Activity.ShowAlert(ex, () => Activity.OnBackPressed()));
                                                             });
     		
     		return layout;
