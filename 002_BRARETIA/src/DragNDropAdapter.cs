@@ -175,7 +175,7 @@ namespace BRARETIA
 
                 // Removes the heading at index - 1 first. The item is then removed by value, so
                 // the index shift does no harm.
-                if (!hasGroup)
+                if (!hasGroup && index > 0)
                     items.RemoveAt(index - 1);
 
                 sourceList.Remove(item);

@@ -49,6 +49,23 @@ namespace BRARETIA.Tests
     }
 
     [Fact]
+    public void DeletingTheLoneItemWithoutAStoreKeepsTheRestUnderItsStore()
+    {
+      using (var app = new AppSession())
+      {
+        app.Run("tap skipButton", "item sidemenu 6", "item listview 0", "tap plus", "type editText Groceries", "tap editOkButton",
+          "item shoppingListDetailListView 0", "tap plus", "type titleText Bread", "tap saveButton",
+          "tap plus", "type titleText Milk", "tap storeTextView", "item SearchStoresListView 7", "tap saveButton");
+        var list = app.Run("swipe shoppingListDetailListView left 0", "tap dragndrop_item_lists_delete_button 0", "dialog positive");
+        Assert.DoesNotContain("[crash]", list);
+        Assert.DoesNotContain("\"Bread\"", list);
+        Assert.Contains("(2 rows)", list);
+        Assert.Contains("[0]\n        TextView dragndrop_list_item_title \"Daily Fresh Market\"", list);
+        Assert.Contains("\"Milk\"", list);
+      }
+    }
+
+    [Fact]
     public void QrReaderOpensOnlyWebLinksAndStopsWhenLeft()
     {
       using (var app = new AppSession())
