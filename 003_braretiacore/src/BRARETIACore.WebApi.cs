@@ -96,14 +96,17 @@ namespace braretia.core
     }
 
     /// <summary>
-    /// The profile comes back as a new CurrentUser, keeping the new password when one was set.
+    /// The signed-in member (current_email) is updated, checked with the current password typed in
+    /// the form. The profile comes back as a new CurrentUser, keeping the new password when one was set.
     /// </summary>
     public IObservable<bool> UpdateUser(UpdateUser user)
     {
       return Run(() =>
       {
         var password = String.IsNullOrEmpty(user.NewPassword) ? user.Password : user.NewPassword;
-        var updated = ToUser(Call("update_user", user.ToPostData()), password);
+        var post = user.ToPostData();
+        post.Add("current_email", CurrentUser?.Email);
+        var updated = ToUser(Call("update_user", post), password);
         CurrentUser = updated;
         SaveLoginToLocal(updated.Email, password);
         return true;

@@ -162,7 +162,10 @@ namespace WebApi
           Auth(form)["show_terms"] = false;
           return null;
         case "update_user":
-          var updated = Auth(form);
+          var updated = Auth(form, form["current_email"]);
+          var holder = Find(form["email"]);
+          if (holder != null && holder != updated)
+            throw new ApiError("email exists");
           SetProfile(updated, form, String.IsNullOrEmpty(form["new_password"]) ? form["password"] : form["new_password"]);
           return Profile(updated);
         case "feedback":
@@ -285,11 +288,11 @@ namespace WebApi
     }
 
     /// <summary>
-    /// The member whose email and password were posted; "invalid auth" otherwise.
+    /// The member whose email (or the one given) and password were posted; "invalid auth" otherwise.
     /// </summary>
-    JsonValue Auth(NameValueCollection form)
+    JsonValue Auth(NameValueCollection form, string email = null)
     {
-      var member = Find(form["email"]);
+      var member = Find(email ?? form["email"]);
       if (member == null || (string)member["password"] != form["password"])
         throw new ApiError("invalid auth");
       return member;
@@ -297,6 +300,7 @@ namespace WebApi
 
     static void SetProfile(JsonValue member, NameValueCollection form, string password)
     {
+      member["email"] = form["email"];
       member["first_name"] = form["first_name"];
       member["last_name"] = form["last_name"];
       member["mobile"] = form["mobile"];

@@ -167,6 +167,21 @@ namespace BRARETIA.Tests
     }
 
     [Fact]
+    public void UpdateUser_ChangesTheAddressOfTheSignedInMemberToAFreeOneOnly()
+    {
+      var core = Jane();
+      Func<string, UpdateUser> address = email => new UpdateUser("Jane", "Citizen", "Password1", email, "", GenderEnum.Female, false, "", "");
+
+      Assert.Throws<WebApiException>(() => core.UpdateUser(address("tom@example.com")).Wait());
+      Assert.Equal("Tom", Core().LoginUser("tom@example.com", "Password1", false).Wait().FirstName);
+
+      core.UpdateUser(address("jane.c@example.org")).Wait();
+      Assert.Equal("jane.c@example.org Password1", core.SavedLogin);
+      Assert.Equal("Jane", Core().LoginUser("jane.c@example.org", "Password1", false).Wait().FirstName);
+      Assert.Throws<WebApiException>(() => Core().LoginUser("jane@example.com", "Password1", false).Wait());
+    }
+
+    [Fact]
     public void ConfirmTerm_ClearsShowTerms()
     {
       var core = Core();
