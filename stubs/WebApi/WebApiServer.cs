@@ -154,7 +154,7 @@ namespace WebApi
         case "register":
           if (Find(form["email"]) != null)
             throw new ApiError("email exists");
-          var member = new JsonObject { { "email", form["email"] }, { "show_terms", false }, { "wishlists", new JsonArray() } };
+          var member = new JsonObject { { "show_terms", false }, { "wishlists", new JsonArray() } };
           SetProfile(member, form, form["password"]);
           members.Add(member);
           return null;
