@@ -173,8 +173,9 @@ namespace BRARETIA
                 if (Count > index + 1 && !hasGroup)
                     hasGroup = this[index + 1].Section == item.Section;
 
-                // Removes the heading at index - 1 first. The item is then removed by value, so
-                // the index shift does no harm.
+                // Removes the heading at index - 1 first, where there is one (an item without a
+                // store sorts to row 0 with none). The item is then removed by value, so the index
+                // shift does no harm.
                 if (!hasGroup && index > 0)
                     items.RemoveAt(index - 1);
 
