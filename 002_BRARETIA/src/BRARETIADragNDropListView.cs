@@ -47,7 +47,7 @@ namespace BRARETIA
 			View row = getRow (ev);
 			if (row != null) {
 				var holder = row.Tag as DragNDropListHolder;
-				if (holder.FrontLayout.Visibility == ViewStates.Gone) {
+				if (holder != null && holder.FrontLayout.Visibility == ViewStates.Gone) {
 					holder.BackLayout.Visibility = ViewStates.Gone;
 					holder.FrontLayout.Visibility = ViewStates.Visible;
 				}
@@ -63,7 +63,7 @@ namespace BRARETIA
 			View row = getRow (ev);
 			if (row != null) {
 				var holder = row.Tag as DragNDropListHolder;
-				if (holder.BackLayout.Visibility == ViewStates.Gone) {
+				if (holder != null && holder.BackLayout.Visibility == ViewStates.Gone) {
 					// Only one row shows its edit and delete buttons at a time.
 					closeOpenItems ();
 					holder.FrontLayout.Visibility = ViewStates.Gone;
