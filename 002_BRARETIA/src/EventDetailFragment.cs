@@ -22,6 +22,21 @@ namespace BRARETIA
 	/// </summary>
 	public class EventDetailFragment : EventFragment
 	{
+		public EventDetailFragment ()
+		{
+		}
+
+		public override void OnCreate (Bundle savedInstanceState)
+		{
+			if (this.@event == null && Arguments != null) {
+				var id = Arguments.GetString ("id");
+				this.@event = BraretiaService.Instance.GetEvents ()
+					.Where (x => x.ID == id)
+					.FirstOrDefault ();
+			}
+			base.OnCreate (savedInstanceState);
+		}
+
 		/// <summary>
 		/// First throws if no loaded event has this id, so the events must already be loaded.
 		/// </summary>
@@ -30,11 +45,15 @@ namespace BRARETIA
 			this.@event = BraretiaService.Instance.GetEvents ()
 				.Where (x => x.ID == id)
 				.First ();
+			Arguments = new Bundle ();
+			Arguments.PutString ("id", id);
 		}
 		
 		public EventDetailFragment (Event ev)
 		{
 			this.@event = ev;
+			Arguments = new Bundle ();
+			Arguments.PutString ("id", ev.ID);
 		}
 	}
 }

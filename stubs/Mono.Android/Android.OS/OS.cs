@@ -12,7 +12,7 @@ namespace Android.OS
 	{
 		internal readonly Dictionary<string, object> values = new Dictionary<string, object>();
 
-		internal Bundle()
+		public Bundle()
 		{
 		}
 
@@ -50,6 +50,11 @@ namespace Android.OS
 		}
 
 		public void PutInt(string key, int value)
+		{
+			values[key] = value;
+		}
+
+		public void PutString(string key, string value)
 		{
 			values[key] = value;
 		}

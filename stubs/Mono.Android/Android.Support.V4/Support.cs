@@ -26,6 +26,8 @@ namespace Android.Support.V4.App
 			get { return activity; }
 		}
 
+		public Bundle Arguments { get; set; }
+
 		public Resources Resources {
 			get { return (activity ?? (Context) Android.App.Application.Context).Resources; }
 		}
