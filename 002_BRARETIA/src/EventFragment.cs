@@ -146,8 +146,8 @@ namespace BRARETIA
 			}
 			public override int GetItemViewType (int position)
 			{
-				// The detail row is type 0 and list rows are type 1.
-				return IsDetailRow (position) ? 0 : 1;
+				// List rows are type 0 and the detail row is type 1.
+				return IsDetailRow (position) ? 1 : 0;
 			}
 		}
 
