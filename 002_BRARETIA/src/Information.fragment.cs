@@ -337,7 +337,7 @@ namespace BRARETIA
 			{
 				progress.Visibility = ViewStates.Gone;
 				list.Adapter = adapter = new InformationAdapter(Activity, InformationItems(centre).ToList());
-			});
+			}, ex => progress.Visibility = ViewStates.Gone);
 
 			bottomInformationButton = (Button)inflater.Inflate(Resource.Layout.MenuBarButton, container, false);
 			bottomInformationButton.SetText("INFORMATION");
