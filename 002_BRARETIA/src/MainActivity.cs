@@ -117,8 +117,8 @@ namespace BRARETIA {
 			// Puts the search panel into its closed state, which also sets the left drawer's width
 			// and unlocks both drawers.
 			SearchCancel(null, null);
-			// Runs after SearchCancel because it re-locks the drawers when nobody is signed in;
-			// the other order would leave them unlocked.
+			// Runs after SearchCancel because it re-locks the right drawer when nobody is signed in;
+			// the other order would leave it unlocked.
 			LoginStatusChanged();
 			ConnectionStatusChanged();
 
@@ -685,8 +685,7 @@ namespace BRARETIA {
 		/// </summary>
 		private void LoginStatusChanged() {
 			var logged_in = BraretiaService.Instance.HasLogin();
-			if (logged_in) UnlockSideMenus();
-			else LockSideMenus();
+			UnlockSideMenus();
 
 			if (!logged_in) {
 				var to_fragment = Navigation.PopStackWhile(a => a.RequiresLogin);
