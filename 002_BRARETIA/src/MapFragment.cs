@@ -343,6 +343,17 @@ namespace BRARETIA
 			base.OnPause();
 		}
 
+		public override void OnDestroyView()
+		{
+			if (broadcastReceiver != null)
+			{
+				LocalBroadcastManager.GetInstance(Application.Context).UnregisterReceiver(broadcastReceiver);
+				broadcastReceiver = null;
+			}
+
+			base.OnDestroyView();
+		}
+
 		private class MapBroadcastReceiver : BroadcastReceiver
 		{
 			private readonly MapFragment map;

@@ -241,6 +241,11 @@ namespace Android.Support.V4.Content
 			lock (receivers) receivers.Add(Tuple.Create(receiver, filter));
 		}
 
+		public void UnregisterReceiver(BroadcastReceiver receiver)
+		{
+			lock (receivers) receivers.RemoveAll(r => r.Item1 == receiver);
+		}
+
 		public bool SendBroadcast(Intent intent)
 		{
 			List<BroadcastReceiver> to;
