@@ -305,7 +305,6 @@ namespace BRARETIA
 			mirrorContrastBtn.SetBackgroundColor (Color.Transparent);
 			mirrorContrastCancelBtn.SetBackgroundColor (Color.Transparent);
 			mirrorContrastSaveBtn.SetBackgroundColor (Color.Transparent);	
-			mirrorContrastSeekBar.ProgressChanged += contrastChanged;
 
 			mirrorEditBackBtn.Click += (object sender, EventArgs e) => {
 				Activity.OnBackPressed ();
@@ -342,6 +341,7 @@ namespace BRARETIA
 			// Setting Progress raises ProgressChanged, which already redraws the image. The
 			// explicit setContrastImage call below covers the case where the value did not change
 			// and no event fires.
+			mirrorContrastSeekBar.ProgressChanged += contrastChanged;
 			mirrorContrastSeekBar.Progress = currentContrast;
 			mirrorSaveBtn.Click += onPhotoSave; 
 			setContrastImage (currentContrast);
@@ -574,6 +574,7 @@ namespace BRARETIA
 
 			mLastTouchX = 0;
 			mLastTouchY = 0;
+			this.Invalidate ();
 		}
 	
 		class DoubleTapListener : GestureDetector.SimpleOnGestureListener
