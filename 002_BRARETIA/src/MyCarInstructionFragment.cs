@@ -65,9 +65,9 @@ namespace BRARETIA
 			
 		public void OnSwipeLeft(MotionEvent ev)
 		{
-			// Allows a step forward while the index is at most 3, so the index can reach 4; the
-			// flipper itself limits the pages shown.
-			if (currentIndex != 0 && currentIndex <= InstructionMaxIndex)
+			// Allows a step forward while the index is below 3, so the index stops at the
+			// last instruction page.
+			if (currentIndex != 0 && currentIndex < InstructionMaxIndex)
 			{
 				currentIndex++;
 				flipper.ShowNext();
