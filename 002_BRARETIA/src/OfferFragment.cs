@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Threading;
+using System.Runtime.CompilerServices;
 using Android.OS;
 using Android.Widget;
 using Android.Views;
@@ -111,8 +112,13 @@ namespace BRARETIA
                 }
             }
 
+            private static readonly ConditionalWeakTable<BasicListHolder, braretia.core.Offer> boundOffers =
+                new ConditionalWeakTable<BasicListHolder, braretia.core.Offer>();
+
             private static void Render(braretia.core.Offer offer, BasicListHolder holder)
             {
+                boundOffers.Remove(holder);
+                boundOffers.Add(holder, offer);
                 holder.TitleView.SetText(offer.Title);
                 holder.DetailView.SetText(offer.Date);
                 
@@ -133,8 +139,15 @@ namespace BRARETIA
                                     .Take(1) 
                                      .ObserveOn(SynchronizationContext.Current) select be;
                         // The holder can be reused for another row before the download ends; the
-                        // bitmap is set on it regardless.
-                        source.Subscribe(be => holder.ImageView.SetImageBitmap(BitmapFactory.DecodeFile(be.ImageLocation)));
+                        // bitmap is set only if the holder still shows this offer.
+                        source.Subscribe(be =>
+                        {
+                            braretia.core.Offer current;
+                            if (boundOffers.TryGetValue(holder, out current) && current == offer)
+                            {
+                                holder.ImageView.SetImageBitmap(BitmapFactory.DecodeFile(be.ImageLocation));
+                            }
+                        });
                     }
                 }
                 
