@@ -24,12 +24,13 @@ namespace BRARETIA
     public class ParkingSubFragment : Fragment, IFragmentWithTitleBar, IFragmentRequiresNetwork
     {
         private ParkingAdapter adapter;
-        private readonly ParkingType parkingType;
+        private const string ParkingTypeKey = "parkingType";
+        private ParkingType parkingType;
         
 
         /// <summary>
-        /// The parameterless constructor lets the framework recreate the fragment, but a recreated
-        /// one always falls back to the Shop type.
+        /// The parameterless constructor lets the framework recreate the fragment; a recreated
+        /// one takes its type back from the arguments.
         /// </summary>
         public ParkingSubFragment() : this(ParkingType.Shop)
         {
@@ -39,6 +40,18 @@ namespace BRARETIA
         public ParkingSubFragment(ParkingType parkingType)
         {
             this.parkingType = parkingType;
+            var args = new Bundle();
+            args.PutInt(ParkingTypeKey, (int)parkingType);
+            Arguments = args;
+        }
+
+        public override void OnCreate(Bundle savedInstanceState)
+        {
+            base.OnCreate(savedInstanceState);
+            if (Arguments != null && Arguments.ContainsKey(ParkingTypeKey))
+            {
+                parkingType = (ParkingType)Arguments.GetInt(ParkingTypeKey);
+            }
         }
 
         public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
@@ -69,6 +82,9 @@ namespace BRARETIA
                 }
 
                 list.Adapter = adapter = new ParkingAdapter(Activity, items.ToList());
+            }, ex =>
+            {
+                progress.Visibility = ViewStates.Gone;
             });
             return v;
         }

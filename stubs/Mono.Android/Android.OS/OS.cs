@@ -16,6 +16,11 @@ namespace Android.OS
 		{
 		}
 
+		public bool ContainsKey(string key)
+		{
+			return values.ContainsKey(key);
+		}
+
 		T Value<T>(string key)
 		{
 			object v;
