@@ -55,6 +55,7 @@ namespace BRARETIA
 						}, () => {
 							// Declining, or dismissing an invalid code, replaces the scanner view
 							// with a fresh one to resume scanning.
+							scanner.ShutdownCamera ();
 							qrView.RemoveView(scanner);
 							initCamera();
 						}, result.Text);
@@ -65,6 +66,7 @@ namespace BRARETIA
 
 			Activity.RunOnUiThread (() => {
 				Activity.ShowAlert (Resource.String.qr_invalid_url, () => {
+					scanner.ShutdownCamera ();
 					qrView.RemoveView(scanner);
 					initCamera();
 				});
