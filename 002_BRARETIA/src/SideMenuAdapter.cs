@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 
 using Android.Content;
+using Android.Database;
 using Android.Net;
 using Android.Views;
 using Android.Support.V4.Content;
@@ -22,6 +23,7 @@ namespace BRARETIA
         readonly Context context;
         readonly bool resizeImageItems;
         SideMenuBroadcastReceiver broadcastReceiver;
+        int observerCount;
 
         public SideMenuAdapter(Context context, int resource, IList<SideMenuItem> items)
             : this(context, resource, false, items)
@@ -35,6 +37,24 @@ namespace BRARETIA
             this.items = items;
             this.resizeImageItems = resizeImageItems;
             this.broadcastReceiver = new SideMenuBroadcastReceiver(this);
+        }
+
+        public override void RegisterDataSetObserver(DataSetObserver observer)
+        {
+            base.RegisterDataSetObserver(observer);
+            if (observerCount++ == 0 && broadcastReceiver == null)
+                broadcastReceiver = new SideMenuBroadcastReceiver(this);
+        }
+
+        public override void UnregisterDataSetObserver(DataSetObserver observer)
+        {
+            base.UnregisterDataSetObserver(observer);
+            if (--observerCount == 0 && broadcastReceiver != null)
+            {
+                context.UnregisterReceiver(broadcastReceiver);
+                LocalBroadcastManager.GetInstance(context).UnregisterReceiver(broadcastReceiver);
+                broadcastReceiver = null;
+            }
         }
 
         class SideMenuBroadcastReceiver : BroadcastReceiver

@@ -81,6 +81,12 @@ namespace Android.Content
 			return null;
 		}
 
+		public virtual void UnregisterReceiver(BroadcastReceiver receiver)
+		{
+			lock (StandInHost.SystemReceivers)
+				StandInHost.SystemReceivers.RemoveAll(r => r.Item1 == receiver);
+		}
+
 		public virtual void StartActivity(Intent intent)
 		{
 			StandInHost.StartActivity(this, intent, -1, null);

@@ -1,14 +1,26 @@
 // Stand-in of Mono.Android's adapters and adapter views (ListView, GridView, Spinner): a list asks its
 // adapter for Count, GetItemViewType and GetView (handing back a recycled row of the same type, as
 // Android does) whenever the adapter is set or notifies a change; all rows are on screen, one under
-// another; a tap on a row raises ItemClick when the adapter says the row is enabled.
+// another; a tap on a row raises ItemClick when the adapter says the row is enabled. A list is told of
+// changes through the DataSetObserver it registers with its adapter.
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using Android.Content;
+using Android.Database;
 using Android.Runtime;
 using Android.Util;
 using Android.Views;
+
+namespace Android.Database
+{
+	public abstract class DataSetObserver : Java.Lang.Object
+	{
+		public virtual void OnChanged()
+		{
+		}
+	}
+}
 
 namespace Android.Widget
 {
@@ -40,7 +52,7 @@ namespace Android.Widget
 
 	public abstract class BaseAdapter : Java.Lang.Object, IListAdapter, ISpinnerAdapter
 	{
-		internal readonly List<AdapterView> observers = new List<AdapterView>();
+		readonly List<DataSetObserver> observers = new List<DataSetObserver>();
 
 		public abstract int Count { get; }
 
@@ -74,12 +86,22 @@ namespace Android.Widget
 			return true;
 		}
 
+		public virtual void RegisterDataSetObserver(DataSetObserver observer)
+		{
+			lock (observers) observers.Add(observer);
+		}
+
+		public virtual void UnregisterDataSetObserver(DataSetObserver observer)
+		{
+			lock (observers) observers.Remove(observer);
+		}
+
 		/// <summary>Every list showing this adapter asks for its rows again.</summary>
 		public virtual void NotifyDataSetChanged()
 		{
 			lock (observers)
 				foreach (var o in observers)
-					o.RequestRows();
+					o.OnChanged();
 		}
 	}
 
@@ -160,6 +182,7 @@ namespace Android.Widget
 		internal readonly List<int> rowTypes = new List<int>();
 		internal int selected = -1, touched = -1;
 		bool pending;
+		RowsObserver observer;
 
 		protected AdapterView(Context context, IAttributeSet attrs) : base(context, attrs)
 		{
@@ -215,12 +238,23 @@ namespace Android.Widget
 		/// <summary>Connects a new adapter: it tells this view of its changes, and the rows are asked for.</summary>
 		internal void Connect(BaseAdapter old, IAdapter adapter)
 		{
+			observer = observer ?? new RowsObserver { view = this };
 			if (old != null)
-				lock (old.observers) old.observers.Remove(this);
+				old.UnregisterDataSetObserver(observer);
 			var b = adapter as BaseAdapter;
 			if (b != null)
-				lock (b.observers) b.observers.Add(this);
+				b.RegisterDataSetObserver(observer);
 			RequestRows();
+		}
+
+		class RowsObserver : DataSetObserver
+		{
+			internal AdapterView view;
+
+			public override void OnChanged()
+			{
+				view.RequestRows();
+			}
 		}
 
 		/// <summary>Android lays the rows out again on its next pass: here, a message to the UI thread.</summary>
