@@ -53,7 +53,7 @@ namespace BRARETIA
   
 				// Tenants are sorted by display name and grouped on the upper-cased first letter,
 				// and each group gets a heading row first, so "apple" and "Acme" fall under one
-				// "A" heading; a tenant with an empty name would throw in Substring.
+				// "A" heading; a tenant with an empty or missing name goes under an empty heading.
 				var byLetter = from x in (from x in mapAPI.AllTenants
 										  select new StoresFragment.StoresItem
 				{
@@ -66,7 +66,7 @@ namespace BRARETIA
 							v.SetImageBitmap(img);
 						}
 					}
-				}).OrderBy(x => x.Title).GroupBy(x => x.Title.Substring(0, 1).ToUpperInvariant(), x => x, (k, vs) => Tuple.Create(k, vs)) select GroupHeadings(x);
+				}).OrderBy(x => x.Title).GroupBy(x => string.IsNullOrEmpty(x.Title) ? string.Empty : x.Title.Substring(0, 1).ToUpperInvariant(), x => x, (k, vs) => Tuple.Create(k, vs)) select GroupHeadings(x);
 				adapter.ReloadContent(byLetter.SelectMany(x => x));
 
 				// Runs the filter once with any store name the target fragment passed in, so the
