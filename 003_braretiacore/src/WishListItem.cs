@@ -66,11 +66,11 @@ namespace braretia.core
       {
         return string.Format(getResourceString("data invalid"), "Title");
       }
-      else if(Notes.Length > 255)
+      else if(Notes != null && Notes.Length > 255)
       {
         return string.Format(getResourceString("data invalid"), "Notes");
       }
-      else if(Price.Length > 255)
+      else if(Price != null && Price.Length > 255)
       {
         return string.Format(getResourceString("data invalid"), "Price");
       }
