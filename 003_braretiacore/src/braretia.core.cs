@@ -21,7 +21,7 @@ namespace braretia.core
 
 		public string ParkingRegisterURL { get; set; }
 
-		public string AppHomeURL { get { return appHomeURL; } }
+		public string AppHomeURL { get { return appHomeURL; } set { appHomeURL = value; } }
 
 	}
 
@@ -598,7 +598,7 @@ namespace braretia.core
     public class ShopItem : ParkingItem
     {
         public string Description { get; set; }
-        public string URL { private get; set; }
+        public string URL { get; set; }
     }
 
     /// <summary>
