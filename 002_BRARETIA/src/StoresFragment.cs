@@ -417,7 +417,7 @@ namespace BRARETIA
 			// "apex", "Arbor" and "Bloom" give A, apex, Arbor, B, Bloom. GroupBy keeps source
 			// order, so the A-to-Z order holds for headings and for the stores within each letter.
 			l = ListByName().OrderBy (x => x.Title)
-				.GroupBy(x => x.Title.Substring(0,1).ToUpperInvariant() , x => x, (k, vs) => Tuple.Create(k, vs))
+				.GroupBy(x => string.IsNullOrEmpty(x.Title) ? string.Empty : x.Title.Substring(0,1).ToUpperInvariant() , x => x, (k, vs) => Tuple.Create(k, vs))
 				.SelectMany(x => GroupHeadings(x));
 			break;
 		case StoresType.Category:
