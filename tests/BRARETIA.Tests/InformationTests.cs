@@ -48,6 +48,11 @@ namespace BRARETIA.Tests
         var centre = app.Run("tap \"CENTRE HOURS\"");
         Assert.DoesNotContain("Apple Tree Cafe", centre);
         Assert.Contains("(9 rows)", centre);
+
+        app.Server.Stop();
+        var failed = app.Run("back", "item sidemenu 7", "wait");
+        Assert.DoesNotContain("[crash]", failed);
+        Assert.DoesNotContain("ProgressBar Progress", failed);
       }
     }
 
@@ -60,6 +65,11 @@ namespace BRARETIA.Tests
         Assert.Contains("[intent] android.intent.action.VIEW http://www.example.com/planparkshop", app.Run("tap link"));
         app.Run("back", "tap parkingTransportButton");
         Assert.Contains("[intent] android.intent.action.VIEW https://www.example.com/transport/buses", app.Run("tap link"));
+
+        app.Server.Stop();
+        var failed = app.Run("back", "tap parkingTransportButton", "wait");
+        Assert.DoesNotContain("[crash]", failed);
+        Assert.DoesNotContain("ProgressBar LoadingLayout", failed);
       }
     }
   }

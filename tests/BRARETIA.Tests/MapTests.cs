@@ -25,7 +25,10 @@ namespace BRARETIA.Tests
     {
       using (var app = new AppSession())
       {
-        var menu = app.Run("tap skipButton", "item sidemenu 4", "tap parkingCarButton", "position Car Park P2", "tap mycar_saveBtn");
+        var instructions = app.Run("tap skipButton", "item sidemenu 4", "tap parkingCarButton", "tap mycar_howToUseBtn", "tap MyCarInstructionBackOne",
+          "swipe MyCarInstructionFlipper left", "swipe MyCarInstructionFlipper left", "swipe MyCarInstructionFlipper left");
+        Assert.Contains("MyCarInstructionFlipper (page 4 of 4)", instructions);
+        var menu = app.Run("tap MyCarInstructionBackTwo", "position Car Park P2", "tap mycar_saveBtn");
         Assert.Contains("mycar_levelLabel \"Level 2 - First Floor\"", menu);
         app.Restart();
         var map = app.Run("tap skipButton", "item sidemenu 4", "tap parkingCarButton", "position Bus Stop", "tap mycar_findBtn");
