@@ -5,7 +5,7 @@ using Xunit;
 namespace BRARETIA.Tests
 {
   /// <summary>
-  /// Issue 10: events, my events and offers, in the device.
+  /// Events, my events and offers, in the device.
   /// </summary>
   public class EventsTests
   {

@@ -8,7 +8,7 @@ using ZXing.Common;
 namespace BRARETIA.Tests
 {
   /// <summary>
-  /// Issue 12: fun stuff (shopping lists, QR reader, mirror), in the device.
+  /// Fun stuff (shopping lists, QR reader, mirror), in the device.
   /// </summary>
   public class FunStuffTests
   {

@@ -4,7 +4,7 @@ using Xunit;
 namespace BRARETIA.Tests
 {
   /// <summary>
-  /// Issue 11: parking and transport, centre information, services and forms, in the device.
+  /// Parking and transport, centre information, services and forms, in the device.
   /// </summary>
   public class InformationTests
   {

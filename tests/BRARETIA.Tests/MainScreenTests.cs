@@ -5,7 +5,7 @@ using Xunit;
 namespace BRARETIA.Tests
 {
   /// <summary>
-  /// Issue 7: the main screen (Home, banner, menus, search, connectivity, back), in the device.
+  /// The main screen (Home, banner, menus, search, connectivity, back), in the device.
   /// </summary>
   public class MainScreenTests
   {

@@ -3,7 +3,7 @@ using Xunit;
 namespace BRARETIA.Tests
 {
   /// <summary>
-  /// Issue 8: the centre map, map key, where am I, directions and find my car, in the device.
+  /// The centre map, map key, where am I, directions and find my car, in the device.
   /// </summary>
   public class MapTests
   {

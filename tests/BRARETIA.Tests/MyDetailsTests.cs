@@ -3,7 +3,7 @@ using Xunit;
 namespace BRARETIA.Tests
 {
   /// <summary>
-  /// Issue 14: my details, in the device.
+  /// My details, in the device.
   /// </summary>
   public class MyDetailsTests
   {

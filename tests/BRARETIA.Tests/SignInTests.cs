@@ -3,7 +3,7 @@ using Xunit;
 namespace BRARETIA.Tests
 {
   /// <summary>
-  /// Issue 6: the sign-in jobs, in the device.
+  /// Signing in and signing up, in the device.
   /// </summary>
   public class SignInTests
   {

@@ -3,7 +3,7 @@ using Xunit;
 namespace BRARETIA.Tests
 {
   /// <summary>
-  /// Issue 9: stores by name, category and product, store detail and My Stores, in the device.
+  /// Stores by name, category and product, store detail and My Stores, in the device.
   /// </summary>
   public class StoresTests
   {

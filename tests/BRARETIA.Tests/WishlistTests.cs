@@ -3,7 +3,7 @@ using Xunit;
 namespace BRARETIA.Tests
 {
   /// <summary>
-  /// Issue 13: wishlists, signed in as Jane, in the device.
+  /// Wishlists, signed in as Jane, in the device.
   /// </summary>
   public class WishlistTests
   {
