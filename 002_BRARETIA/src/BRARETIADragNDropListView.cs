@@ -164,13 +164,13 @@ namespace BRARETIA
 			case MotionEventActions.Down:
 				mStartPosition = PointToPosition (x, y);
 				if (mStartPosition != AdapterView.InvalidPosition) {
-					var mItemPosition = mStartPosition - FirstVisiblePosition;
+					var childIndex = mStartPosition - FirstVisiblePosition;
 					// Offset from the touch to the row top, less the gap between screen and list
 					// coordinates, so the floating image in screen coordinates stays under the
 					// finger.
-					mDragPointOffset = y - GetChildAt (mItemPosition).Top;
+					mDragPointOffset = y - GetChildAt (childIndex).Top;
 					mDragPointOffset -= ((int)ev.RawY) - y;
-					startDrag (mItemPosition, y);
+					startDrag (childIndex, y);
 					drag (0, y);
 				}
 				break;

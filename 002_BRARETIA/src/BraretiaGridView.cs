@@ -40,7 +40,7 @@ namespace BRARETIA {
 
 			int count = this.ChildCount;
 
-			int columns = 0;
+			int contentBottom = 0;
 			// Assumes two items per row, e.g. 6 children give 3 rows. An odd count rounds down, so
 			// 5 children also give 2 rows.
 			int rows = count / 2;
@@ -49,17 +49,16 @@ namespace BRARETIA {
 			for(int i = 0; i < count; i++)
 			{
 				View v = this.GetChildAt (i);
-				// Despite its name, this holds the lowest child bottom edge, not a column count.
-				columns = Math.Max (columns, v.Bottom);
+				contentBottom = Math.Max (contentBottom, v.Bottom);
 			}
 
 			// We need to adjust the vertical spacing so the grid view fills
-			if(columns < height && rows > 0)
+			if(contentBottom < height && rows > 0)
 			{
 				// Integer division, e.g. 100 px spare over 3 rows gives 33 px each. The remainder
 				// stays unused at the bottom. Skipped when there are no rows, to avoid dividing by
 				// zero.
-				SetVerticalSpacing ((height - columns) / rows);
+				SetVerticalSpacing ((height - contentBottom) / rows);
 				// A second layout pass is needed so the new spacing takes effect.
 				base.OnLayout (true, l, t, r, b);
 			}

@@ -210,10 +210,10 @@ namespace BRARETIA
             var listStartPosition = startPosition;
             var listEndPosition = endPosition;
 
-            var startView = this[startPosition];
+            var movingItem = this[startPosition];
             if (showSubHeader)
             {
-                listStartPosition = sourceList.IndexOf(startView);
+                listStartPosition = sourceList.IndexOf(movingItem);
                 listEndPosition = listStartPosition + (endPosition - startPosition);
             }
 
@@ -228,22 +228,22 @@ namespace BRARETIA
         {
             if (showSubHeader)
             {
-                var startView = (sourceList[startPosition]);
+                var movingItem = (sourceList[startPosition]);
 
-                var listStartPosition = items.IndexOf(startView);
+                var listStartPosition = items.IndexOf(movingItem);
                 var listEndPosition = listStartPosition + (endPosition - startPosition);
 
                 sourceList.RemoveAt(startPosition);
-                sourceList.Insert(endPosition, startView);
+                sourceList.Insert(endPosition, movingItem);
 
                 items.RemoveAt(listStartPosition);
-                items.Insert(listEndPosition, startView);
+                items.Insert(listEndPosition, movingItem);
             }
             else
             {
-                var startView = items[startPosition];
+                var movingItem = items[startPosition];
                 items.RemoveAt(startPosition);
-                items.Insert(endPosition, startView);
+                items.Insert(endPosition, movingItem);
             }
             NotifyDataSetChanged();
         }

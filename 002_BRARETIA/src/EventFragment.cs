@@ -206,12 +206,12 @@ namespace BRARETIA
 		public void RenderTitlebar (MainActivity.ITitleBar bar)
 		{
 			var title = this is MyEventsFragment ? "MY EVENTS" : "EVENTS";
-			IEnumerable<View> left = null;
+			IEnumerable<View> rightButtons = null;
 			if (@event != null) {
 				title = "EVENT DETAILS";
-				left = new[]{ myeventbutton };
+				rightButtons = new[]{ myeventbutton };
 			}
-			bar.Render (title, rightButtons: left);
+			bar.Render (title, rightButtons: rightButtons);
 		}
 
 		void ItemClick (object sender, AdapterView.ItemClickEventArgs args)

@@ -298,21 +298,21 @@ namespace BRARETIA
             if (!String.IsNullOrEmpty(item.ImageLocation))
             {
                 photoImage.SetImageURI(Android.Net.Uri.Parse(item.ImageLocation));
-                // This holds the display density (pixels per dp), not a width. The longer edge
+                // This holds the display density (pixels per dp). The longer edge
                 // becomes round(density * 115). The shorter edge rounds up in dp before scaling.
                 // For example, a 400x300 image at density 2 gives 230 x round(2 * ceil(86.25)) =
                 // 230 x 174 pixels.
-                var width = Activity.Resources.DisplayMetrics.Density;
+                var density = Activity.Resources.DisplayMetrics.Density;
                 // A square image takes the else branch, so both edges come out as 115 dp.
                 if (photoImage.Drawable.IntrinsicWidth > photoImage.Drawable.IntrinsicHeight)
                 {
-                    photoImage.LayoutParameters = new LinearLayout.LayoutParams((int)(width * MAX_IMAGE_EDGE + .5f),
-                                                                                (int)(width * (Math.Ceiling(((double)MAX_IMAGE_EDGE) * photoImage.Drawable.IntrinsicHeight / photoImage.Drawable.IntrinsicWidth)) + .5));
+                    photoImage.LayoutParameters = new LinearLayout.LayoutParams((int)(density * MAX_IMAGE_EDGE + .5f),
+                                                                                (int)(density * (Math.Ceiling(((double)MAX_IMAGE_EDGE) * photoImage.Drawable.IntrinsicHeight / photoImage.Drawable.IntrinsicWidth)) + .5));
                 }
                 else
                 {
-                    photoImage.LayoutParameters = new LinearLayout.LayoutParams((int)(width * (Math.Ceiling(((double)MAX_IMAGE_EDGE) * photoImage.Drawable.IntrinsicWidth / photoImage.Drawable.IntrinsicHeight)) + .5),
-                                                                                (int)(width * MAX_IMAGE_EDGE + .5f));
+                    photoImage.LayoutParameters = new LinearLayout.LayoutParams((int)(density * (Math.Ceiling(((double)MAX_IMAGE_EDGE) * photoImage.Drawable.IntrinsicWidth / photoImage.Drawable.IntrinsicHeight)) + .5),
+                                                                                (int)(density * MAX_IMAGE_EDGE + .5f));
                 }
                 photoImage.Visibility = ViewStates.Visible;
             }

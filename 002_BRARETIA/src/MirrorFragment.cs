@@ -403,8 +403,8 @@ namespace BRARETIA
 	 	void setContrastImage(int contrastValue)
 		{
 			int diff = contrastValue - contrastStartValue;
-			float femfaktor = diff / 10f;
-			float contrast = femfaktor + 1.0f;
+			float contrastChange = diff / 10f;
+			float contrast = contrastChange + 1.0f;
 			float translate = (-.5f * contrast + .5f) * 255f;
 
 			ColorMatrix cm = new ColorMatrix(new float[] {
@@ -446,11 +446,11 @@ namespace BRARETIA
 			Matrix matrix = new Matrix ();
 			matrix.PreScale (-1, 1);
 
-			Bitmap flippedImage = image;
-			image = Bitmap.CreateBitmap (flippedImage, 0, 0, flippedImage.Width, flippedImage.Height, matrix, true);
+			Bitmap oldImage = image;
+			image = Bitmap.CreateBitmap (oldImage, 0, 0, oldImage.Width, oldImage.Height, matrix, true);
 			setContrastImage (mirrorContrastSeekBar.Progress);
 			// The old source is recycled only after setContrastImage has drawn from the new one.
-			flippedImage.Recycle ();
+			oldImage.Recycle ();
 			EasyTracker.GetInstance (Activity).Send (MapBuilder.CreateEvent ("Funstuff", "Flip", "mirror", null).Build ());
 		}
 

@@ -102,11 +102,11 @@ namespace BRARETIA
 				btn.Selected = !btn.Selected;
 			}
 
-			var listbtn = actionButtons[0];
-			var ramp = actionButtons[1];
+			var liftsButton = actionButtons[0];
+			var mobilityButton = actionButtons[1];
 
 			// Analytics
-			if(sender == listbtn)
+			if(sender == liftsButton)
 				EasyTracker.GetInstance(Activity).Send(MapBuilder.CreateEvent(
 					"Map",
 					"Tap",
@@ -114,7 +114,7 @@ namespace BRARETIA
 					null
 				).Build());
 
-			else if(sender == ramp)
+			else if(sender == mobilityButton)
 				EasyTracker.GetInstance(Activity).Send(MapBuilder.CreateEvent(
 					"Map",
 					"Tap",
@@ -122,12 +122,12 @@ namespace BRARETIA
 					null
 				).Build());
 
-			SetMapIconVisibilityForType(mapView, "stair", listbtn.Selected);
+			SetMapIconVisibilityForType(mapView, "stair", liftsButton.Selected);
 			// Lifts and ramps show with either toggle, stairs only with the lifts toggle, and
 			// travelators only with the mobility toggle.
-			SetMapIconVisibilityForType(mapView, "lift", listbtn.Selected || ramp.Selected);
-			SetMapIconVisibilityForType(mapView, "ramp", listbtn.Selected || ramp.Selected);
-			SetMapIconVisibilityForType(mapView, "trav", ramp.Selected);
+			SetMapIconVisibilityForType(mapView, "lift", liftsButton.Selected || mobilityButton.Selected);
+			SetMapIconVisibilityForType(mapView, "ramp", liftsButton.Selected || mobilityButton.Selected);
+			SetMapIconVisibilityForType(mapView, "trav", mobilityButton.Selected);
 		}
 
 		private void SetMapIconVisibilityForType(SymevoUIView mapView, string type, bool visibility)

@@ -87,8 +87,8 @@ namespace BRARETIA
 
 			yield return head;
 
-			foreach (var responseio in group.Item2)
-				yield return responseio;
+			foreach (var item in group.Item2)
+				yield return item;
 		}
 
 		public override void OnResume()
