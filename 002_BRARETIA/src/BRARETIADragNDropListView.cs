@@ -15,7 +15,7 @@ namespace BRARETIA
 		bool mDragMode;
 
 		IWindowManager mWm;
-		int mStartPosition = -1;
+		int mStartPosition = AdapterView.InvalidPosition;
 		int mDragPointOffset;
 		ImageView mDragView;
 		/// <summary>

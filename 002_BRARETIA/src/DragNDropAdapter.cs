@@ -123,7 +123,7 @@ namespace BRARETIA
             // Rows are recycled, so the position is looked up at click time rather than captured
             // in the handler.
             var position = listView.GetPositionForView((View)sender);
-            if (position == -1)
+            if (position == AdapterView.InvalidPosition)
                 return;
             var item = listView.GetChildAt(position - listView.FirstVisiblePosition);
             if (item == null)

@@ -599,7 +599,7 @@ namespace BRARETIA {
 				if (rightButtons!=null) {
 					// Width 0 with weight 1 and height MATCH_PARENT (-1), so the buttons share the
 					// width equally.
-					var p = new LinearLayout.LayoutParams(0, -1, 1.0f);
+					var p = new LinearLayout.LayoutParams(0, ViewGroup.LayoutParams.MatchParent, 1.0f);
 					p.SetMargins(0,0,0,0);
 					foreach (var v in rightButtons) {
 						RightButtonsContainer.AddView(v, p);
@@ -619,7 +619,7 @@ namespace BRARETIA {
 				BottomButtonsContainer.Visibility = (bottomButtons==null) ? ViewStates.Gone : ViewStates.Visible;
 				BottomButtonsContainer.RemoveAllViews ();
 				if (bottomButtons != null) {
-					var p = new LinearLayout.LayoutParams(0, -1, 1.0f);
+					var p = new LinearLayout.LayoutParams(0, ViewGroup.LayoutParams.MatchParent, 1.0f);
 					foreach (var v in bottomButtons) {
 						BottomButtonsContainer.AddView(v, p);
 					}
