@@ -58,7 +58,7 @@ namespace BRARETIA
 
 			// The soft keyboard is hidden first, so it is out of the way before any alert or
 			// progress dialog appears.
-			var manager = (Android.Views.InputMethods.InputMethodManager) ((Context)Activity).GetSystemService(Context.InputMethodService);
+			var manager = (Android.Views.InputMethods.InputMethodManager) Activity.GetSystemService(Context.InputMethodService);
 			manager.HideSoftInputFromWindow(View.WindowToken, 0);
 
 			var data = Validate();

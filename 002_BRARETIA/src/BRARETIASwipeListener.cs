@@ -53,7 +53,6 @@ namespace BRARETIA
 
 		public override bool OnFling (MotionEvent e1, MotionEvent e2, float velocityX, float velocityY)
 		{
-			bool result = false;
 			try {
 				float diffY = e2.GetY () - e1.GetY ();
 				float diffX = e2.GetX () - e1.GetX ();
@@ -72,7 +71,7 @@ namespace BRARETIA
 				}
 			} catch {
 			}
-			return result;
+			return false;
 		}
 
 		#endregion

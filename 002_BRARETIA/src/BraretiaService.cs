@@ -259,7 +259,7 @@ namespace BRARETIA
             // entries stay usable.
             if (null == connectivityManager) return true;
 
-            var activeNetworkInfo = (connectivityManager as ConnectivityManager).ActiveNetworkInfo;
+            var activeNetworkInfo = connectivityManager.ActiveNetworkInfo;
             return null != activeNetworkInfo && activeNetworkInfo.IsConnected;
         }
 

@@ -56,7 +56,7 @@ namespace BRARETIA
 		private void Submit(object sender, System.EventArgs args) {
 
 			// The keyboard is hidden before the validation alert or the progress dialog shows.
-			var manager = (Android.Views.InputMethods.InputMethodManager) ((Context)Activity).GetSystemService(Context.InputMethodService);
+			var manager = (Android.Views.InputMethods.InputMethodManager) Activity.GetSystemService(Context.InputMethodService);
 			manager.HideSoftInputFromWindow(View.WindowToken, 0);
 
 			var data = Validate();

@@ -58,14 +58,13 @@ namespace BRARETIA
                 },
             };
 
-            var Items = items as List<FunStuffItem>;
             // Seasonal rows carry no FragmentType on purpose: ItemClick treats a null type as
             // "open XmasLink in a browser", so both Christmas rows open the same link.
             if (BraretiaService.Instance.IsXmas) {
-                Items.Add(new FunStuffItem {
+                items.Add(new FunStuffItem {
                         Title = "Christmas Story",
                     });
-                Items.Add(new FunStuffItem {
+                items.Add(new FunStuffItem {
                         Title = "Christmas Wallpaper",
                     });
             }
@@ -76,8 +75,8 @@ namespace BRARETIA
             // by position.
             list.Adapter = adapter = new BasicListAdapter<FunStuffItem>(
                 context: Activity,
-                items: Items,
-                render: ((ev,holder) => Render(ev,holder))
+                items: items,
+                render: ((item,holder) => Render(item,holder))
             );
             list.ItemClick += ItemClick;
             return view;
@@ -90,7 +89,7 @@ namespace BRARETIA
         {
             // Position indexes the same list given to the adapter, so the row order above is the
             // order users see.
-            var item = adapter[(int)args.Position];
+            var item = adapter[args.Position];
             if (item.FragmentType != null){
                 Activity.Show(item.FragmentType);
             } else {
@@ -103,9 +102,9 @@ namespace BRARETIA
         /// Rows show only a title; detail text and image are hidden rather than left empty so they
         /// take no space.
         /// </summary>
-        static void Render(FunStuffItem ev, BasicListHolder holder)
+        static void Render(FunStuffItem item, BasicListHolder holder)
         {
-            holder.TitleView.SetText(ev.Title);
+            holder.TitleView.SetText(item.Title);
             holder.DetailView.Visibility = ViewStates.Gone;
             holder.ImageView.Visibility = ViewStates.Gone;
         }

@@ -64,7 +64,7 @@ namespace BRARETIA
 		{
 			var grid = sender as GridView;
 			var adapter = grid.Adapter as SideMenuAdapter;
-			var item = adapter[(int)args.Position];
+			var item = adapter[args.Position];
 			this.Activity.Show(item.FragmentType);
 		}
 

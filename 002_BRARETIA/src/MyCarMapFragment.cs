@@ -144,10 +144,9 @@ namespace BRARETIA
 
 		public void LocationClicked(ILocation loc)
 		{
-			ILocation loc2 = loc;
 			// Only the first tenant at the tapped location is used, and no alert is shown if its
 			// display name is empty.
-			foreach (var tenant in mapAPI.GetTenantsWithLocationAt(loc2))
+			foreach (var tenant in mapAPI.GetTenantsWithLocationAt(loc))
 			{
 				var labelText = tenant.GetDisplayNameForLanguage(mapAPI.DefaultLanguageID, mapAPI.DefaultLanguageID);
 				var infoText = WebUtility.HtmlDecode(tenant.GetInfoTextForLanguage(mapAPI.DefaultLanguageID, mapAPI.DefaultLanguageID) ?? "");

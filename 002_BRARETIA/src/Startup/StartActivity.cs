@@ -75,7 +75,7 @@ namespace BRARETIA.Startup
 		/// fragment's class, so PopBackStack returns to the previous screen.
 		/// </summary>
 		public static void Show (this Fragment @this, Fragment fragment) {
-			var id = @this.Activity.SupportFragmentManager.BeginTransaction ()
+			@this.Activity.SupportFragmentManager.BeginTransaction ()
 				.Replace (Resource.Id.content_wrapper, fragment)
 				.AddToBackStack (fragment.Class.ToString ())
 				.Commit ();
