@@ -384,15 +384,30 @@ namespace BRARETIA
 	
 	public class OfferDetailFragment : OfferFragment
 	{
+		public OfferDetailFragment()
+		{
+		}
+
+		public override void OnCreate(Bundle savedInstanceState)
+		{
+			if (offer == null && Arguments != null)
+				offer = BraretiaService.Instance.GetOffers().Where(x => x.ID == Arguments.GetString("id")).FirstOrDefault();
+			base.OnCreate(savedInstanceState);
+		}
+
 		public OfferDetailFragment(string id)
 		{
 			// First throws when no offer has this ID.
 			offer = BraretiaService.Instance.GetOffers().Where(x => x.ID == id).First();
+			Arguments = new Bundle();
+			Arguments.PutString("id", id);
 		}
 
 		public OfferDetailFragment(braretia.core.Offer offer)
 		{
 			this.offer = offer;
+			Arguments = new Bundle();
+			Arguments.PutString("id", offer.ID);
 		}
 	}
 }

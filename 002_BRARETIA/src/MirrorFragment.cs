@@ -280,6 +280,10 @@ namespace BRARETIA
 
 		int currentContrast;
 
+		public MirrorEditFragment ()
+		{
+		}
+
 		public MirrorEditFragment (Bitmap img)
 		{
 			image = img;

@@ -21,9 +21,22 @@ namespace BRARETIA
 	/// </summary>
 	public class MyEventsDetailFragment : MyEventsFragment
 	{
+		public MyEventsDetailFragment ()
+		{
+		}
+
+		public override void OnCreate (Bundle savedInstanceState)
+		{
+			if (this.@event == null && Arguments != null)
+				this.@event = BraretiaService.Instance.GetMyEvents ().Where (x => x.ID == Arguments.GetString ("id")).FirstOrDefault ();
+			base.OnCreate (savedInstanceState);
+		}
+
 		public MyEventsDetailFragment (Event ev)
 		{
 			this.@event = ev;
+			Arguments = new Bundle ();
+			Arguments.PutString ("id", ev.ID);
 		}
 	}
 }

@@ -66,19 +66,34 @@ namespace BRARETIA
 
     public class StoreDetailFragment : Fragment, IFragmentWithTitleBar, IFragmentWithCustomConstructor
     {
-        private readonly IDestination store;
+        private IDestination store;
         private ImageButton mystorebutton;
         private StoreAdapter adapter;
+
+        public StoreDetailFragment()
+        {
+        }
+
+        public override void OnCreate(Bundle savedInstanceState)
+        {
+            if (store == null && Arguments != null)
+                store = BraretiaService.Instance.SymevoMobileAPI.GetTenantByExtID(Arguments.GetString("id")).FirstOrDefault();
+            base.OnCreate(savedInstanceState);
+        }
 
         public StoreDetailFragment(IDestination store)
         {
             this.store = store;
+            Arguments = new Bundle();
+            Arguments.PutString("id", store.ExtID);
         }
 
         public StoreDetailFragment(string id)
         {
             // First throws if no tenant has this ExtID.
             store = BraretiaService.Instance.SymevoMobileAPI.GetTenantByExtID(id).First();
+            Arguments = new Bundle();
+            Arguments.PutString("id", id);
         }
 
         Func<Fragment> IFragmentWithCustomConstructor.Constructor()
