@@ -132,6 +132,14 @@ namespace BRARETIA {
 		}
 
 
+		protected override void OnDestroy ()
+		{
+			UnregisterReceiver (broadcastReceiver);
+			LocalBroadcastManager.GetInstance (this).UnregisterReceiver (broadcastReceiver);
+			base.OnDestroy ();
+		}
+
+
 		protected override void OnPause ()
 		{
 			base.OnPause ();

@@ -175,6 +175,12 @@ namespace BRARETIA
 			base.OnPause();
 		}
 
+		public override void OnDestroyView()
+		{
+			LocalBroadcastManager.GetInstance(global::Android.App.Application.Context).UnregisterReceiver(broadcastReceiver);
+			base.OnDestroyView();
+		}
+
 		class MapBroadcastReceiver : BroadcastReceiver
 		{
 			readonly MyCarMapFragment map;
@@ -185,7 +191,7 @@ namespace BRARETIA
 
 				var filter = new IntentFilter("Symevo.LevelChangedAction");
 				// The receiver registers itself with the application-wide local broadcast manager
-				// as soon as it is built, so each new view creates one more registered receiver.
+				// as soon as it is built; OnDestroyView unregisters it.
 				LocalBroadcastManager.GetInstance(global::Android.App.Application.Context).RegisterReceiver(this, filter);
 			}
 

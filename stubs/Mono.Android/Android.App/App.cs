@@ -55,6 +55,10 @@ namespace Android.App
 		{
 		}
 
+		protected virtual void OnDestroy()
+		{
+		}
+
 		protected virtual void OnPause()
 		{
 		}
@@ -103,6 +107,7 @@ namespace Android.App
 		{
 			destroyed = true;
 			DispatchDestroy();
+			OnDestroy();
 			lock (dialogs) dialogs.Clear();
 		}
 
