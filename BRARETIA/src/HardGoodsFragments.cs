@@ -567,9 +567,9 @@ namespace BRARETIA
                         Tracker gaTracker = EasyTracker.GetInstance(Activity);
                         gaTracker.Send(MapBuilder.CreateEvent("Wishlist", "Photo", "add photo to wishlist", null).Build());
 
-				        // Uses the gallery thumbnail, not the full image. ParseId expects a
-				        // content URI that ends in a numeric ID.
-				        photo = MediaStore.Images.Thumbnails.GetThumbnail(Activity.ContentResolver, ContentUris.ParseId(data.Data), ThumbnailKind.MiniKind, null);
+				        // Reads the picture that the picked content URI names, whichever provider
+				        // gave it; not every URI ends in a media ID.
+				        photo = MediaStore.Images.Media.GetBitmap(Activity.ContentResolver, data.Data);
 				        break;
 			        }
 			        hasPhotoChange = true;

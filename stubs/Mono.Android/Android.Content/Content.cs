@@ -123,16 +123,6 @@ namespace Android.Content
 		}
 	}
 
-	public static class ContentUris
-	{
-		/// <summary>The number at the end of a content URI (a NumberFormat error otherwise, as on Android).</summary>
-		public static long ParseId(Android.Net.Uri contentUri)
-		{
-			var s = contentUri.ToString();
-			return long.Parse(s.Substring(s.LastIndexOf('/') + 1));
-		}
-	}
-
 	public enum DialogButtonType
 	{
 		Negative = -2,

@@ -121,32 +121,20 @@ namespace Android.Provider
 				/// <summary>Puts a picture in the gallery; its content URI comes back.</summary>
 				public static string InsertImage(ContentResolver cr, string imagePath, string name, string description)
 				{
-					return "content://media/external/images/media/" + StandInHost.AddMedia(imagePath);
-				}
-			}
-
-			public sealed class Thumbnails : Java.Lang.Object
-			{
-				Thumbnails()
-				{
+					return StandInHost.AddMedia(imagePath, "content://media/external/images/media/");
 				}
 
-				/// <summary>The picture of the gallery with this id, or null.</summary>
-				public static Bitmap GetThumbnail(ContentResolver cr, long origId, ThumbnailKind kind, BitmapFactory.Options options)
+				/// <summary>The picture that a content URI names (a FileNotFound error for an unknown one, as on Android).</summary>
+				public static Bitmap GetBitmap(ContentResolver cr, Android.Net.Uri url)
 				{
 					string file;
 					lock (StandInHost.Media)
-						if (!StandInHost.Media.TryGetValue(origId, out file))
-							return null;
+						if (!StandInHost.Media.TryGetValue(url.ToString(), out file))
+							throw new FileNotFoundException("no content at " + url, url.ToString());
 					return BitmapFactory.DecodeFile(file);
 				}
 			}
 		}
-	}
-
-	public enum ThumbnailKind
-	{
-		MiniKind = 1,
 	}
 }
 

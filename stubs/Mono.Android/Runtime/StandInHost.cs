@@ -24,7 +24,7 @@ namespace Android.Runtime
 		/// <summary>Intents sent to other apps, and crashes, since the device last showed the screen.</summary>
 		internal static readonly List<string> Sent = new List<string>(), Crashes = new List<string>();
 		internal static readonly List<Tuple<BroadcastReceiver, IntentFilter, Context>> SystemReceivers = new List<Tuple<BroadcastReceiver, IntentFilter, Context>>();
-		internal static readonly Dictionary<long, string> Media = new Dictionary<long, string>();
+		internal static readonly Dictionary<string, string> Media = new Dictionary<string, string>();
 		static readonly Dictionary<string, Dictionary<string, int>> ids = new Dictionary<string, Dictionary<string, int>>();
 		static readonly Dictionary<string, Dictionary<int, string>> names = new Dictionary<string, Dictionary<int, string>>();
 		static readonly Dictionary<string, string> strings = new Dictionary<string, string>();
@@ -236,7 +236,7 @@ namespace Android.Runtime
 					if (camera)
 						data.PutExtraObject("data", Android.Graphics.BitmapFactory.DecodeFile(file));
 					else
-						data.data = Android.Net.Uri.Parse("content://media/external/images/media/" + AddMedia(file));
+						data.data = Android.Net.Uri.Parse(AddMedia(file, "content://com.android.providers.media.documents/document/image%3A"));
 				}
 				line += have ? "  -> answered with " + Path.GetFileName(file) : "  -> cancelled (the camera has no picture)";
 				var activity = (from as Activity) ?? Top;
@@ -254,12 +254,13 @@ namespace Android.Runtime
 			lock (Sent) Sent.Add(line);
 		}
 
-		internal static long AddMedia(string file)
+		/// <summary>Keeps a picture under a new content URI made of the provider's prefix and a number, as a gallery or the system picker gives.</summary>
+		internal static string AddMedia(string file, string uriPrefix)
 		{
 			lock (Media) {
-				var id = Media.Count + 1L;
-				Media[id] = file;
-				return id;
+				var uri = uriPrefix + (Media.Count + 1);
+				Media[uri] = file;
+				return uri;
 			}
 		}
 
